@@ -1,0 +1,35 @@
+using System.Data.SqlClient;
+using Kyoutsuu.DBConnection;
+
+namespace Kyoutsuu.DAO
+{
+    /// <summary>
+    /// T_Houkokusya_KenkyuuSoti
+    /// </summary>
+    public class HoukokusyaKenkyuuSotiDao : HoukokusyaDao
+    {
+
+        #region 列情報
+
+        /// <summary>
+        /// テーブル名
+        /// </summary>
+        public static string TABLE = "T_Houkokusya_KenkyuuSoti";
+
+        #endregion
+        #region 画面イベント処理
+
+        /// <summary>
+        /// コンストラクタ
+        /// </summary>
+        public HoukokusyaKenkyuuSotiDao(DatabaseAccess dbAccess)
+            : base(dbAccess)
+        {
+            // Must be set before any query runs, because every SQL statement in the base class
+            // takes its table name from TABLE_NAME.
+            TABLE_NAME = TABLE;
+        }
+
+        #endregion
+    }
+}
