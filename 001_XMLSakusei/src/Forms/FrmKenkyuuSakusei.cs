@@ -158,7 +158,7 @@ namespace XMLSakusei.Forms
                     // ValidateData returns true when it found errors. The result is kept so Shown
                     // can highlight the errors and open the dialog once the window is visible,
                     // since Load runs before the window is shown.
-                    ValidateResultInLoading = Houkokusyo.ValidateData(false, false);
+                    ValidateResultInLoading = Houkokusyo.ValidateData(false, false, false);
                     Houkokusyo.HoukokuBi = ConstantManager.DBNULL_DATETIME;
 
                     //  画面にセット
@@ -194,7 +194,7 @@ namespace XMLSakusei.Forms
                     }
 
                     //  保存済みXMLの不備チェック（第３回対応）
-                    ValidateResultInLoading = Houkokusyo.ValidateData(false, false);
+                    ValidateResultInLoading = Houkokusyo.ValidateData(false, false, false);
 
                     //  画面にセット
                     SetHoukokusyoToControl(Houkokusyo);
@@ -446,7 +446,7 @@ namespace XMLSakusei.Forms
 
                 //  入力チェック
                 //  必須チェック・型チェック
-                if (Houkokusyo.ValidateData(false, false))
+                if (Houkokusyo.ValidateData(false, false, false))
                 {
                     //  取得したエラーメッセージ情報の取得
                     List<ErrorInformation> errorInfoList = Houkokusyo.GetErrorInfo();
@@ -632,7 +632,7 @@ namespace XMLSakusei.Forms
 
                 //  入力チェック
                 //  必須チェック・型チェック
-                if (Houkokusyo.ValidateData(false, false))
+                if (Houkokusyo.ValidateData(false, false, false))
                 {
                     //  取得したエラーメッセージ情報の取得
                     List<ErrorInformation> errorInfoList = Houkokusyo.GetErrorInfo();

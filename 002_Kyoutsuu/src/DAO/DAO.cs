@@ -24,6 +24,9 @@ namespace Kyoutsuu.DAO
             DESC
         }
 
+        /// <summary>SQLパラメータの接頭辞</summary>
+        public static string PARM = "@";
+
         public static string LastUpdateUserID = "LastUpdateUserID";
         protected static SqlDbType LastUpdateUserID_DbType = SqlDbType.NVarChar;
         public static string LastUpdateDatetime = "LastUpdateDatetime";
@@ -438,7 +441,7 @@ namespace Kyoutsuu.DAO
             return ret;
 
         }
-        public DataTable Select(string commandText, Dictionary<string, SqlDbType> dTypes, string orderBy, ORDERBY_KU orderByKu)
+        public DataTable Select(string commandText, Dictionary<string, SqlDbType> dTypes = null, string orderBy = null, ORDERBY_KU orderByKu = ORDERBY_KU.NON)
         {
             return Select(commandText, dTypes, orderBy, orderByKu, true);
         }

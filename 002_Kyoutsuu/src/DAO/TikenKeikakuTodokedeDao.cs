@@ -207,7 +207,7 @@ namespace Kyoutsuu.DAO
             // 強い型付けパラメータ追加
             return Insert(cmd, PARAMS_DATA_TYPE,
                 // INSERT は基本トランザクションで処理を行うこと
-                withTrans: true);
+                doSaveAccessLog: true);
         }
 
         #endregion

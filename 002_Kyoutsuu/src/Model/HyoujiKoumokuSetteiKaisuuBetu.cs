@@ -11,7 +11,6 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
-using Kyoutsuu.Component;
 using Kyoutsuu.DAO;
 using Kyoutsuu.DBConnection;
 using Kyoutsuu.Util;

@@ -1,16 +1,12 @@
 using System;
 using System.Collections.Generic;
-using GrapeCity.ActiveReports;
 using System.Data;
 using System.IO;
 using System.Windows.Forms;
-using Infragistics.Win.UltraWinGrid;
 using Kyoutsuu.Code;
 using Kyoutsuu.Util;
-using Infragistics.Win;
 using Kyoutsuu.DBConnection;
 using Kyoutsuu.DAO;
-using Infragistics.Win.Printing;
 using System.Text;
 using Kyoutsuu.InformationModel;
 using Kyoutsuu.Model.XML;

@@ -10,64 +10,8 @@ namespace Kyoutsuu.Model
     /// form, and CompareTo turns them into a list of changed items, one entry per changed field or
     /// list row.
     /// </summary>
-    public class KobetsuHoukokusyo : Houkokusyo
+    public partial class KobetsuHoukokusyo : Houkokusyo
     {
-        public int HoukokuKubun { get; set; }
-        public int HoukokuBetsu { get; set; }
-        public int Hasseibasyo { get; set; }
-        public string GaikokuMei { get; set; }
-        public DateTime IppouNyusyuBi { get; set; }
-        public DateTime SaishinNyusyuBi { get; set; }
-        public DateTime ZikaiYoteiBi { get; set; }
-        public int KikiFuguaiZyokyo { get; set; }
-        public int YugaiZisyoZyokyo { get; set; }
-        public string Tantousya { get; set; }
-        public string Houzin { get; set; }
-        public string Busyo { get; set; }
-        public string Zyusyo { get; set; }
-        public string Denwa { get; set; }
-        public string Fax { get; set; }
-        public string Email { get; set; }
-        public string HikensyaRyakumei { get; set; }
-        public string Nenrei { get; set; }
-        public int Seibetsu { get; set; }
-        public string Taizyu { get; set; }
-        public string Sincho { get; set; }
-
-        public List<Fuguai> FuguaiList { get; set; }
-        public List<Yugaizisyo> YugaijisyoList { get; set; }
-        public string HatsugenZyokyoKeika { get; set; }
-        public string TikenShikibetsuKigou { get; set; }
-        public List<TikenKiki> TikenKikiList { get; set; }
-        public List<TikenKeikakuTodokedebi> TikenKeikakuTodokedebiList { get; set; }
-        public string TikenGaiyo { get; set; }
-        public string KikiSyosai { get; set; }
-        public int Bunrui1 { get; set; }
-        public int Bunrui2 { get; set; }
-        public int Bunrui3 { get; set; }
-        public int KikiSiyouZyokyo { get; set; }
-        public string Siyou_Kaisuu { get; set; }
-        public string SiyouKaisigo_Tsuki { get; set; }
-        public string SiyouKaisigo_Nichi { get; set; }
-        public string SiyouKaisigo_Jikan { get; set; }
-        public int TikenKikiGenzyo { get; set; }
-        public bool GenpinKubun_Haiki { get; set; }
-        public bool GenpinKubun_Izan { get; set; }
-        public bool GenpinKubun_KaisyuuYotei { get; set; }
-        public bool GenpinKubun_KaisyuuHunou { get; set; }
-        public string HeiyoRyohou { get; set; }
-        public string Bikou { get; set; }
-
-        public int HoukokusyoKubun { get; set; }
-        public string HoukokusyoKubunRiyu { get; set; }
-        public int TikensyaKubun { get; set; }
-        public string KikiTeikyousya { get; set; }
-        public string ChosaKekka { get; set; }
-        public string TantoDocIken { get; set; }
-        public string HoukokuSyaIken { get; set; }
-        public string KoremadenoTaiou { get; set; }
-        public string KongonoTaiou { get; set; }
-
         /// <summary>
         /// 全項目のCompare
         /// </summary>

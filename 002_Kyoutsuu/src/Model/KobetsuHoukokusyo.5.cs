@@ -4,7 +4,6 @@ using System.Text;
 
 using Kyoutsuu.DAO;
 using Kyoutsuu.Util;
-using Kyoutsuu.DB;
 using Kyoutsuu.Code;
 
 namespace Kyoutsuu.Model

@@ -100,6 +100,11 @@ namespace Kyoutsuu.Model
             private KobetsuHoukokusyo firstReport; //初回報告書情報
 
             /// <summary>
+            /// The report being checked, typed as a case report so its own members can be read.
+            /// </summary>
+            private new KobetsuHoukokusyo outer;
+
+            /// <summary>
             /// Binds the checker to the report it validates and to the database access passed to
             /// the base checker.
             /// </summary>
@@ -110,6 +115,7 @@ namespace Kyoutsuu.Model
                 // Starts with no first report loaded, so any comparison must allow for a missing
                 // first report.
                 firstReport = null;
+                this.outer = outer;
             }
         }
         #endregion

@@ -1,6 +1,5 @@
 using System;
 using System.Text;
-using Kyoutsuu.Control;
 using Kyoutsuu.Util;
 using Kyoutsuu.DAO;
 using Kyoutsuu.InformationModel;

@@ -5,11 +5,8 @@ using System.Linq;
 using System.Xml.Serialization;
 using Kyoutsuu.DAO;
 using Kyoutsuu.DBConnection;
-using Kyoutsuu.Enum;
-using Kyoutsuu.LogicCommon;
 using Kyoutsuu.Model.XML;
 using Kyoutsuu.Util;
-using Kyoutsuu.Validate;
 
 namespace Kyoutsuu.Model
 {

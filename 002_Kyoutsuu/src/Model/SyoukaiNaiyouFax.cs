@@ -10,7 +10,6 @@
 
 using System;
 using Kyoutsuu.DBConnection;
-using Kyoutsuu.Component;
 using Kyoutsuu.Util;
 using Kyoutsuu.DAO;
 using System.Data;
