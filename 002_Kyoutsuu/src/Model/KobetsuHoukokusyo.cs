@@ -771,7 +771,6 @@ namespace Kyoutsuu.Model
                 this.GenpinKubun_KaisyuuYotei = ConvertStringToBool(HoukokusyoInputItem.Item.GenpinKubun_KaisyuuYotei, kobetsu.GenpinKubun_KaisyuuYotei, 0);
                 this.GenpinKubun_KaisyuuHunou = ConvertStringToBool(HoukokusyoInputItem.Item.GenpinKubun_KaisyuuHunou, kobetsu.GenpinKubun_KaisyuuHunou, 0);
                 this.HeiyoRyohou = ConvertStringToString(HoukokusyoInputItem.Item.HeiyoRyohou, kobetsu.HeiyoRyohou);
-                this.TikenKikiGenzyo = ConvertStringToInt(HoukokusyoInputItem.Item.TikenKikiGenzyo, kobetsu.KikiGenzyo, 0);
                 this.Bikou = ConvertStringToString(HoukokusyoInputItem.Item.Bikou, kobetsu.Bikou);
                 this.HoukokusyoKubun = ConvertStringToInt(HoukokusyoInputItem.Item.HoukokusyoKubun, kobetsu.HoukokusyoKubun, 0);
                 this.HoukokusyoKubunRiyu = ConvertStringToString(HoukokusyoInputItem.Item.HoukokusyoKubunRiyu, kobetsu.HoukokusyoKubunRiyu);
