@@ -5,7 +5,6 @@ using System.Data;
 using Kyoutsuu.Util;
 using Kyoutsuu.DBConnection;
 using Kyoutsuu.InformationModel;
-using Infragistics.Win.UltraWinGrid;
 
 namespace Kyoutsuu.ListModel
 {

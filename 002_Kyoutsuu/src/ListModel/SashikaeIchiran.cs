@@ -2,7 +2,6 @@ using Kyoutsuu.Util;
 using Kyoutsuu.DAO;
 using Kyoutsuu.DBConnection;
 using Kyoutsuu.SystemModel;
-using Infragistics.Win.UltraWinGrid;
 using Kyoutsuu.InformationModel;
 using Infragistics.Win;
 

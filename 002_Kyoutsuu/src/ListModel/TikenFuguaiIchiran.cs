@@ -1,4 +1,3 @@
-using Infragistics.Win.UltraWinGrid;
 using Kyoutsuu.Code;
 using Kyoutsuu.DBConnection;
 using Kyoutsuu.InformationModel;

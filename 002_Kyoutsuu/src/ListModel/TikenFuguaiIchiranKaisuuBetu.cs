@@ -7,7 +7,6 @@ using Kyoutsuu.DAO;
 using Kyoutsuu.DBConnection;
 using Kyoutsuu.InformationModel;
 using Kyoutsuu.Util;
-using Infragistics.Win.UltraWinGrid;
 
 namespace Kyoutsuu.ListModel
 {

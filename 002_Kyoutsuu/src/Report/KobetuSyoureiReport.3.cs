@@ -1,9 +1,7 @@
 using System;
 using System.Drawing;
 using GrapeCity.ActiveReports;
-using GrapeCity.ActiveReports.Document.Section;
 using GrapeCity.ActiveReports.SectionReportModel;
-using GrapeCity.ActiveReports.Toolbar;
 using GrapeCity.ActiveReports.Viewer;
 using GrapeCity.ActiveReports.Viewer.Win;
 using System.Windows.Forms;

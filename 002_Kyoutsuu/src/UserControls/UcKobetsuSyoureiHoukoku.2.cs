@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using Kyoutsuu.Model;
 using Kyoutsuu.Util;
 using Kyoutsuu.Code;
-using Infragistics.Win.UltraWinGrid;
 
 namespace Kyoutsuu.UserControls
 {

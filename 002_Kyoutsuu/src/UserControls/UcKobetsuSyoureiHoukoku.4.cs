@@ -2,13 +2,10 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
-using GrapeCity.ActiveReports.Document.Section;
 using Kyoutsuu.InformationModel;
 using Kyoutsuu.Util;
 using log4net;
 using Infragistics.Win;
-using Infragistics.Win.UltraWinGrid;
-using Infragistics.Documents.Excel;
 
 namespace Kyoutsuu.UserControls
 {
