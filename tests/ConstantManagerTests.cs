@@ -3,6 +3,9 @@ using System.IO;
 using Kyoutsuu.Util;
 using Xunit;
 
+// Forms, controls and the AppDomain of the config test do not run side by side under Mono.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
 namespace Kyoutsuu.Tests
 {
     public class ConstantManagerTests

@@ -31,6 +31,7 @@ namespace GrapeCity.ActiveReports
             foreach (Section section in Sections)
             {
                 section.RaiseFormat();
+                Grow(section);
                 section.RaiseBeforePrint();
                 float bottom = section.Height;
                 foreach (ARControl control in section.Controls.Where(c => c.Visible))
@@ -39,7 +40,6 @@ namespace GrapeCity.ActiveReports
                     var sub = control as SubReport;
                     if (sub != null && sub.Report != null)
                     {
-                        sub.Report.Run(false);
                         foreach (DocumentItem item in sub.Report.Document.Pages.SelectMany(p => p))
                         {
                             var moved = item.Bounds;
@@ -58,6 +58,25 @@ namespace GrapeCity.ActiveReports
             }
             Document.Pages.Clear();
             Document.Pages.Add(page);
+        }
+
+        /// <summary>
+        /// Runs the section's sub-reports and lets each grow to its content, pushing the controls below
+        /// it down by as much.
+        /// </summary>
+        private static void Grow(Section section)
+        {
+            foreach (SubReport sub in section.Controls.OfType<SubReport>().Where(s => s.Report != null).OrderBy(s => s.Location.Y).ToList())
+            {
+                sub.Report.Run(false);
+                float content = sub.Report.Document.Pages.SelectMany(p => p).Select(i => i.Bounds.Bottom).DefaultIfEmpty(0).Max();
+                float oldBottom = sub.Location.Y + sub.Height;
+                float delta = content - sub.Height;
+                if (delta <= 0) continue;
+                sub.Height = content;
+                foreach (ARControl below in section.Controls.Where(c => c != sub && c.Location.Y >= oldBottom))
+                    below.Location = new PointF(below.Location.X, below.Location.Y + delta);
+            }
         }
     }
 

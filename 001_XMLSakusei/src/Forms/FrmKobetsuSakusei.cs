@@ -579,7 +579,7 @@ namespace XMLSakusei.Forms
                 }
 
                 // 印刷
-                var report = new KobetuSyoureiReportAdjust(Houkokusyo);
+                var report = new KobetuSyoureiReport(Houkokusyo);
                 // The report must be run before its document is given to the preview.
                 report.Run(false);
 

@@ -1,9 +1,5 @@
 using System.Windows.Forms;
 using GrapeCity.ActiveReports;
-using Kyoutsuu.Logger;
-using Kyoutsuu.UI.WinForm;
-using Kyoutsuu.Const;
-using Kyoutsuu.UI.WinForm.Controls;
 using Kyoutsuu.Report;
 
 namespace Kyoutsuu.Report

@@ -1,5 +1,3 @@
-using Kyoutsuu.Db;
-using Kyoutsuu.Model.Static;
 using Kyoutsuu.Util;
 using System;
 
