@@ -30,10 +30,10 @@ namespace Kyoutsuu.UserControls
                 switch (errorInfo.Target)
                 {
                     case HoukokusyoInputItem.Item.HoukokuKubun:
-                        // A status of None is painted in the error colour, the same as Mandatory.
-                        // Any status other than None, Mandatory or Warning leaves the label
+                        // A status of Error is painted in the error colour, the same as Mandatory.
+                        // Any status other than Error, Mandatory or Warning leaves the label
                         // untouched.
-                        if (errorInfo.Status == ErrorInformation.ErrorStatus.None || errorInfo.Status == ErrorInformation.ErrorStatus.Mandatory)
+                        if (errorInfo.Status == ErrorInformation.ErrorStatus.Error || errorInfo.Status == ErrorInformation.ErrorStatus.Mandatory)
                         {
                             lblHoukokuKubun.BackColor = ConstantManager.BACK_COLOR_ERROR;
                         }
@@ -43,7 +43,7 @@ namespace Kyoutsuu.UserControls
                         }
                         break;
                     case HoukokusyoInputItem.Item.HoukokuBetsu:
-                        if (errorInfo.Status == ErrorInformation.ErrorStatus.None || errorInfo.Status == ErrorInformation.ErrorStatus.Mandatory)
+                        if (errorInfo.Status == ErrorInformation.ErrorStatus.Error || errorInfo.Status == ErrorInformation.ErrorStatus.Mandatory)
                         {
                             lblHoukokuBetsu.BackColor = ConstantManager.BACK_COLOR_ERROR;
                         }
@@ -53,7 +53,7 @@ namespace Kyoutsuu.UserControls
                         }
                         break;
                     case HoukokusyoInputItem.Item.Hasseibasyo:
-                        if (errorInfo.Status == ErrorInformation.ErrorStatus.None || errorInfo.Status == ErrorInformation.ErrorStatus.Mandatory)
+                        if (errorInfo.Status == ErrorInformation.ErrorStatus.Error || errorInfo.Status == ErrorInformation.ErrorStatus.Mandatory)
                         {
                             lblHasseibasyo.BackColor = ConstantManager.BACK_COLOR_ERROR;
                         }
@@ -63,15 +63,15 @@ namespace Kyoutsuu.UserControls
                         }
                         break;
                     // A foreign-country name error is shown on the foreign radio button rather
-                    // than on a label. Only None and Mandatory colour it; a warning has no effect.
+                    // than on a label. Only Error and Mandatory colour it; a warning has no effect.
                     case HoukokusyoInputItem.Item.GaikokuMei:
-                        if (errorInfo.Status == ErrorInformation.ErrorStatus.None || errorInfo.Status == ErrorInformation.ErrorStatus.Mandatory)
+                        if (errorInfo.Status == ErrorInformation.ErrorStatus.Error || errorInfo.Status == ErrorInformation.ErrorStatus.Mandatory)
                         {
                             rbtHasseibasyoGaikoku.BackColor = ConstantManager.BACK_COLOR_ERROR;
                         }
                         break;
                     case HoukokusyoInputItem.Item.IppouNyusyuBi:
-                        if (errorInfo.Status == ErrorInformation.ErrorStatus.None || errorInfo.Status == ErrorInformation.ErrorStatus.Mandatory)
+                        if (errorInfo.Status == ErrorInformation.ErrorStatus.Error || errorInfo.Status == ErrorInformation.ErrorStatus.Mandatory)
                         {
                             lblIppouNyusyuBi.BackColor = ConstantManager.BACK_COLOR_ERROR;
                         }
@@ -81,7 +81,7 @@ namespace Kyoutsuu.UserControls
                         }
                         break;
                     case HoukokusyoInputItem.Item.SaishinNyusyuBi:
-                        if (errorInfo.Status == ErrorInformation.ErrorStatus.None || errorInfo.Status == ErrorInformation.ErrorStatus.Mandatory)
+                        if (errorInfo.Status == ErrorInformation.ErrorStatus.Error || errorInfo.Status == ErrorInformation.ErrorStatus.Mandatory)
                         {
                             lblSaishinNyusyuBi.BackColor = ConstantManager.BACK_COLOR_ERROR;
                         }
@@ -91,7 +91,7 @@ namespace Kyoutsuu.UserControls
                         }
                         break;
                     case HoukokusyoInputItem.Item.ZikaiYoteiBi:
-                        if (errorInfo.Status == ErrorInformation.ErrorStatus.None || errorInfo.Status == ErrorInformation.ErrorStatus.Mandatory)
+                        if (errorInfo.Status == ErrorInformation.ErrorStatus.Error || errorInfo.Status == ErrorInformation.ErrorStatus.Mandatory)
                         {
                             lblZikaiYoteiBi.BackColor = ConstantManager.BACK_COLOR_ERROR;
                         }
@@ -101,7 +101,7 @@ namespace Kyoutsuu.UserControls
                         }
                         break;
                     case HoukokusyoInputItem.Item.KikiFuguaiZyokyo:
-                        if (errorInfo.Status == ErrorInformation.ErrorStatus.None || errorInfo.Status == ErrorInformation.ErrorStatus.Mandatory)
+                        if (errorInfo.Status == ErrorInformation.ErrorStatus.Error || errorInfo.Status == ErrorInformation.ErrorStatus.Mandatory)
                         {
                             lblKikiFuguaiZyokyo.BackColor = ConstantManager.BACK_COLOR_ERROR;
                         }
@@ -111,7 +111,7 @@ namespace Kyoutsuu.UserControls
                         }
                         break;
                     case HoukokusyoInputItem.Item.YugaiZisyoZyokyo:
-                        if (errorInfo.Status == ErrorInformation.ErrorStatus.None || errorInfo.Status == ErrorInformation.ErrorStatus.Mandatory)
+                        if (errorInfo.Status == ErrorInformation.ErrorStatus.Error || errorInfo.Status == ErrorInformation.ErrorStatus.Mandatory)
                         {
                             lblYugaiZisyoZyokyo.BackColor = ConstantManager.BACK_COLOR_ERROR;
                         }
@@ -121,7 +121,7 @@ namespace Kyoutsuu.UserControls
                         }
                         break;
                     case HoukokusyoInputItem.Item.Tantousya:
-                        if (errorInfo.Status == ErrorInformation.ErrorStatus.None || errorInfo.Status == ErrorInformation.ErrorStatus.Mandatory)
+                        if (errorInfo.Status == ErrorInformation.ErrorStatus.Error || errorInfo.Status == ErrorInformation.ErrorStatus.Mandatory)
                         {
                             lblTantousya.BackColor = ConstantManager.BACK_COLOR_ERROR;
                         }
@@ -133,7 +133,7 @@ namespace Kyoutsuu.UserControls
                     // The corporation field lives in a child control, so the colour is passed to
                     // it instead of being set on a label here.
                     case HoukokusyoInputItem.Item.Houzin:
-                        if (errorInfo.Status == ErrorInformation.ErrorStatus.None || errorInfo.Status == ErrorInformation.ErrorStatus.Mandatory)
+                        if (errorInfo.Status == ErrorInformation.ErrorStatus.Error || errorInfo.Status == ErrorInformation.ErrorStatus.Mandatory)
                         {
                             ucHouzin.SetLabelColor(ConstantManager.BACK_COLOR_ERROR);
                         }
@@ -144,7 +144,7 @@ namespace Kyoutsuu.UserControls
                         break;
 
                     case HoukokusyoInputItem.Item.Busyo:
-                        if (errorInfo.Status == ErrorInformation.ErrorStatus.None || errorInfo.Status == ErrorInformation.ErrorStatus.Mandatory)
+                        if (errorInfo.Status == ErrorInformation.ErrorStatus.Error || errorInfo.Status == ErrorInformation.ErrorStatus.Mandatory)
                         {
                             lblBusyo.BackColor = ConstantManager.BACK_COLOR_ERROR;
                         }
@@ -154,7 +154,7 @@ namespace Kyoutsuu.UserControls
                         }
                         break;
                     case HoukokusyoInputItem.Item.Zyusyo:
-                        if (errorInfo.Status == ErrorInformation.ErrorStatus.None || errorInfo.Status == ErrorInformation.ErrorStatus.Mandatory)
+                        if (errorInfo.Status == ErrorInformation.ErrorStatus.Error || errorInfo.Status == ErrorInformation.ErrorStatus.Mandatory)
                         {
                             lblZyusyo.BackColor = ConstantManager.BACK_COLOR_ERROR;
                         }
@@ -164,7 +164,7 @@ namespace Kyoutsuu.UserControls
                         }
                         break;
                     case HoukokusyoInputItem.Item.Denwa:
-                        if (errorInfo.Status == ErrorInformation.ErrorStatus.None || errorInfo.Status == ErrorInformation.ErrorStatus.Mandatory)
+                        if (errorInfo.Status == ErrorInformation.ErrorStatus.Error || errorInfo.Status == ErrorInformation.ErrorStatus.Mandatory)
                         {
                             lblDenwa.BackColor = ConstantManager.BACK_COLOR_ERROR;
                         }
@@ -174,7 +174,7 @@ namespace Kyoutsuu.UserControls
                         }
                         break;
                     case HoukokusyoInputItem.Item.Fax:
-                        if (errorInfo.Status == ErrorInformation.ErrorStatus.None || errorInfo.Status == ErrorInformation.ErrorStatus.Mandatory)
+                        if (errorInfo.Status == ErrorInformation.ErrorStatus.Error || errorInfo.Status == ErrorInformation.ErrorStatus.Mandatory)
                         {
                             lblFax.BackColor = ConstantManager.BACK_COLOR_ERROR;
                         }
@@ -185,7 +185,7 @@ namespace Kyoutsuu.UserControls
                         break;
 
                     case HoukokusyoInputItem.Item.Email:
-                        if (errorInfo.Status == ErrorInformation.ErrorStatus.None || errorInfo.Status == ErrorInformation.ErrorStatus.Mandatory)
+                        if (errorInfo.Status == ErrorInformation.ErrorStatus.Error || errorInfo.Status == ErrorInformation.ErrorStatus.Mandatory)
                         {
                             lblEmail.BackColor = ConstantManager.BACK_COLOR_ERROR;
                         }
@@ -196,7 +196,7 @@ namespace Kyoutsuu.UserControls
                         break;
 
                     case HoukokusyoInputItem.Item.HikensyaRyakumei:
-                        if (errorInfo.Status == ErrorInformation.ErrorStatus.None || errorInfo.Status == ErrorInformation.ErrorStatus.Mandatory)
+                        if (errorInfo.Status == ErrorInformation.ErrorStatus.Error || errorInfo.Status == ErrorInformation.ErrorStatus.Mandatory)
                         {
                             lblHikensyaRyakumei.BackColor = ConstantManager.BACK_COLOR_ERROR;
                         }
@@ -207,7 +207,7 @@ namespace Kyoutsuu.UserControls
                         break;
 
                     case HoukokusyoInputItem.Item.Nenrei:
-                        if (errorInfo.Status == ErrorInformation.ErrorStatus.None || errorInfo.Status == ErrorInformation.ErrorStatus.Mandatory)
+                        if (errorInfo.Status == ErrorInformation.ErrorStatus.Error || errorInfo.Status == ErrorInformation.ErrorStatus.Mandatory)
                         {
                             lblNenrei.BackColor = ConstantManager.BACK_COLOR_ERROR;
                         }
@@ -218,7 +218,7 @@ namespace Kyoutsuu.UserControls
                         break;
 
                     case HoukokusyoInputItem.Item.Seibetsu:
-                        if (errorInfo.Status == ErrorInformation.ErrorStatus.None || errorInfo.Status == ErrorInformation.ErrorStatus.Mandatory)
+                        if (errorInfo.Status == ErrorInformation.ErrorStatus.Error || errorInfo.Status == ErrorInformation.ErrorStatus.Mandatory)
                         {
                             lblSeibetsu.BackColor = ConstantManager.BACK_COLOR_ERROR;
                         }
@@ -228,7 +228,7 @@ namespace Kyoutsuu.UserControls
                         }
                         break;
                     case HoukokusyoInputItem.Item.Taizyu:
-                        if (errorInfo.Status == ErrorInformation.ErrorStatus.None || errorInfo.Status == ErrorInformation.ErrorStatus.Mandatory)
+                        if (errorInfo.Status == ErrorInformation.ErrorStatus.Error || errorInfo.Status == ErrorInformation.ErrorStatus.Mandatory)
                         {
                             lblTaizyu.BackColor = ConstantManager.BACK_COLOR_ERROR;
                         }
@@ -239,7 +239,7 @@ namespace Kyoutsuu.UserControls
                         break;
 
                     case HoukokusyoInputItem.Item.Sincho:
-                        if (errorInfo.Status == ErrorInformation.ErrorStatus.None || errorInfo.Status == ErrorInformation.ErrorStatus.Mandatory)
+                        if (errorInfo.Status == ErrorInformation.ErrorStatus.Error || errorInfo.Status == ErrorInformation.ErrorStatus.Mandatory)
                         {
                             lblSincho.BackColor = ConstantManager.BACK_COLOR_ERROR;
                         }
@@ -263,7 +263,7 @@ namespace Kyoutsuu.UserControls
                         }
                         else { break; }
 
-                        if (errorInfo.Status == ErrorInformation.ErrorStatus.None || errorInfo.Status == ErrorInformation.ErrorStatus.Mandatory)
+                        if (errorInfo.Status == ErrorInformation.ErrorStatus.Error || errorInfo.Status == ErrorInformation.ErrorStatus.Mandatory)
                         {
                             ucFuguaimei.SetLabelColorFuguaimei(ConstantManager.BACK_COLOR_ERROR);
                         }
@@ -282,7 +282,7 @@ namespace Kyoutsuu.UserControls
                         }
                         else { break; }
 
-                        if (errorInfo.Status == ErrorInformation.ErrorStatus.None || errorInfo.Status == ErrorInformation.ErrorStatus.Mandatory)
+                        if (errorInfo.Status == ErrorInformation.ErrorStatus.Error || errorInfo.Status == ErrorInformation.ErrorStatus.Mandatory)
                         {
                             ucFuguaiKitimiti.SetLabelColorFuguai_Kitimiti(ConstantManager.BACK_COLOR_ERROR);
                         }
@@ -301,7 +301,7 @@ namespace Kyoutsuu.UserControls
                         }
                         else { break; }
 
-                        if (errorInfo.Status == ErrorInformation.ErrorStatus.None || errorInfo.Status == ErrorInformation.ErrorStatus.Mandatory)
+                        if (errorInfo.Status == ErrorInformation.ErrorStatus.Error || errorInfo.Status == ErrorInformation.ErrorStatus.Mandatory)
                         {
                             ucFuguaiHasseiBi.SetLabelColorHasseiBi(ConstantManager.BACK_COLOR_ERROR);
                         }
@@ -320,7 +320,7 @@ namespace Kyoutsuu.UserControls
                         }
                         else { break; }
 
-                        if (errorInfo.Status == ErrorInformation.ErrorStatus.None || errorInfo.Status == ErrorInformation.ErrorStatus.Mandatory)
+                        if (errorInfo.Status == ErrorInformation.ErrorStatus.Error || errorInfo.Status == ErrorInformation.ErrorStatus.Mandatory)
                         {
                             ucYugaiZisyoMei.SetLabelColorYugaiZisyoMei(ConstantManager.BACK_COLOR_ERROR);
                         }
@@ -339,7 +339,7 @@ namespace Kyoutsuu.UserControls
                         }
                         else { break; }
 
-                        if (errorInfo.Status == ErrorInformation.ErrorStatus.None || errorInfo.Status == ErrorInformation.ErrorStatus.Mandatory)
+                        if (errorInfo.Status == ErrorInformation.ErrorStatus.Error || errorInfo.Status == ErrorInformation.ErrorStatus.Mandatory)
                         {
                             ucYugaiZisyoKitimiti.SetLabelColorYugai_kitimiti(ConstantManager.BACK_COLOR_ERROR);
                         }
@@ -350,7 +350,7 @@ namespace Kyoutsuu.UserControls
                         break;
 
                     // Unlike the neighbouring items, this item has no warning colour. Error status
-                    // is painted the same as None and Mandatory, and a warning leaves the label
+                    // is painted the same as Mandatory, and a warning leaves the label
                     // unchanged.
                     case HoukokusyoInputItem.Item.HatsugenBi:
                         if (flpYugaiZisyo.Controls.Count < errorInfo.Index) { break; }
@@ -361,7 +361,7 @@ namespace Kyoutsuu.UserControls
                         }
                         else { break; }
 
-                        if (errorInfo.Status == ErrorInformation.ErrorStatus.None || errorInfo.Status == ErrorInformation.ErrorStatus.Mandatory)
+                        if (errorInfo.Status == ErrorInformation.ErrorStatus.Error || errorInfo.Status == ErrorInformation.ErrorStatus.Mandatory)
                         {
                             ucYugaiZisyoHatsugenBi.SetLabelColorHatsugenBi(ConstantManager.BACK_COLOR_ERROR);
                         }
@@ -380,7 +380,7 @@ namespace Kyoutsuu.UserControls
                         }
                         else { break; }
 
-                        if (errorInfo.Status == ErrorInformation.ErrorStatus.None || errorInfo.Status == ErrorInformation.ErrorStatus.Mandatory)
+                        if (errorInfo.Status == ErrorInformation.ErrorStatus.Error || errorInfo.Status == ErrorInformation.ErrorStatus.Mandatory)
                         {
                             ucYugaiZisyoSyuryoBi.SetLabelColorSyuryoBi(ConstantManager.BACK_COLOR_ERROR);
                         }
@@ -399,7 +399,7 @@ namespace Kyoutsuu.UserControls
                         }
                         else { break; }
 
-                        if (errorInfo.Status == ErrorInformation.ErrorStatus.None || errorInfo.Status == ErrorInformation.ErrorStatus.Mandatory)
+                        if (errorInfo.Status == ErrorInformation.ErrorStatus.Error || errorInfo.Status == ErrorInformation.ErrorStatus.Mandatory)
                         {
                             ucYugaiZisyoZyutokusei.SetLabelColorZyutokusei(ConstantManager.BACK_COLOR_ERROR);
                         }
@@ -418,7 +418,7 @@ namespace Kyoutsuu.UserControls
                         }
                         else { break; }
 
-                        if (errorInfo.Status == ErrorInformation.ErrorStatus.None || errorInfo.Status == ErrorInformation.ErrorStatus.Mandatory)
+                        if (errorInfo.Status == ErrorInformation.ErrorStatus.Error || errorInfo.Status == ErrorInformation.ErrorStatus.Mandatory)
                         {
                             ucYugaiZisyoTenki.SetLabelColorTenki(ConstantManager.BACK_COLOR_ERROR);
                         }
@@ -437,7 +437,7 @@ namespace Kyoutsuu.UserControls
                         }
                         else { break; }
 
-                        if (errorInfo.Status == ErrorInformation.ErrorStatus.None || errorInfo.Status == ErrorInformation.ErrorStatus.Mandatory)
+                        if (errorInfo.Status == ErrorInformation.ErrorStatus.Error || errorInfo.Status == ErrorInformation.ErrorStatus.Mandatory)
                         {
                             ucYugaiZisyoTantouDocSelect.SetLabelColorTantouDocSelect(ConstantManager.BACK_COLOR_ERROR);
                         }
@@ -472,7 +472,7 @@ namespace Kyoutsuu.UserControls
                         }
                         else { break; }
 
-                        if (errorInfo.Status == ErrorInformation.ErrorStatus.None || errorInfo.Status == ErrorInformation.ErrorStatus.Mandatory)
+                        if (errorInfo.Status == ErrorInformation.ErrorStatus.Error || errorInfo.Status == ErrorInformation.ErrorStatus.Mandatory)
                         {
                             ucYugaiZisyoHoukokusyaSelect.SetLabelColorHoukokusyaSelect(ConstantManager.BACK_COLOR_ERROR);
                         }
@@ -500,7 +500,7 @@ namespace Kyoutsuu.UserControls
                         break;
 
                     case HoukokusyoInputItem.Item.HatsugenZyokyoKeika:
-                        if (errorInfo.Status == ErrorInformation.ErrorStatus.None || errorInfo.Status == ErrorInformation.ErrorStatus.Mandatory)
+                        if (errorInfo.Status == ErrorInformation.ErrorStatus.Error || errorInfo.Status == ErrorInformation.ErrorStatus.Mandatory)
                         {
                             lblHatsugenZyokyoKeika.BackColor = ConstantManager.BACK_COLOR_ERROR;
                         }
@@ -514,7 +514,7 @@ namespace Kyoutsuu.UserControls
                     // bounds-checked here; for the indexed ones, Index is passed through for that
                     // control to resolve.
                     case HoukokusyoInputItem.Item.TikenShikibetsuKigou:
-                        if (errorInfo.Status == ErrorInformation.ErrorStatus.None || errorInfo.Status == ErrorInformation.ErrorStatus.Mandatory)
+                        if (errorInfo.Status == ErrorInformation.ErrorStatus.Error || errorInfo.Status == ErrorInformation.ErrorStatus.Mandatory)
                         {
                             ucTikenKikiZyoho1.SetLabelColorTikenShikibetsuKigou(ConstantManager.BACK_COLOR_ERROR);
                         }
@@ -526,7 +526,7 @@ namespace Kyoutsuu.UserControls
                     // Index identifies which row inside the device control to colour; its range is
                     // checked, if at all, by that control.
                     case HoukokusyoInputItem.Item.Ruibetsu:
-                        if (errorInfo.Status == ErrorInformation.ErrorStatus.None || errorInfo.Status == ErrorInformation.ErrorStatus.Mandatory)
+                        if (errorInfo.Status == ErrorInformation.ErrorStatus.Error || errorInfo.Status == ErrorInformation.ErrorStatus.Mandatory)
                         {
                             ucTikenKikiZyoho1.SetLabelColorRuibetsu(ConstantManager.BACK_COLOR_ERROR, errorInfo.Index);
                         }
@@ -536,7 +536,7 @@ namespace Kyoutsuu.UserControls
                         }
                         break;
                     case HoukokusyoInputItem.Item.IppanMeisyo:
-                        if (errorInfo.Status == ErrorInformation.ErrorStatus.None || errorInfo.Status == ErrorInformation.ErrorStatus.Mandatory)
+                        if (errorInfo.Status == ErrorInformation.ErrorStatus.Error || errorInfo.Status == ErrorInformation.ErrorStatus.Mandatory)
                         {
                             ucTikenKikiZyoho1.SetLabelColorIppanMeisyo(ConstantManager.BACK_COLOR_ERROR, errorInfo.Index);
                         }
@@ -546,7 +546,7 @@ namespace Kyoutsuu.UserControls
                         }
                         break;
                     case HoukokusyoInputItem.Item.ClassBunrui:
-                        if (errorInfo.Status == ErrorInformation.ErrorStatus.None || errorInfo.Status == ErrorInformation.ErrorStatus.Mandatory)
+                        if (errorInfo.Status == ErrorInformation.ErrorStatus.Error || errorInfo.Status == ErrorInformation.ErrorStatus.Mandatory)
                         {
                             ucTikenKikiZyoho1.SetLabelColorClassBunrui(ConstantManager.BACK_COLOR_ERROR, errorInfo.Index);
                         }
@@ -568,7 +568,7 @@ namespace Kyoutsuu.UserControls
                         }
                         else { break; }
 
-                        if (errorInfo.Status == ErrorInformation.ErrorStatus.None || errorInfo.Status == ErrorInformation.ErrorStatus.Mandatory)
+                        if (errorInfo.Status == ErrorInformation.ErrorStatus.Error || errorInfo.Status == ErrorInformation.ErrorStatus.Mandatory)
                         {
                             ucKeikakuTodokedeBi.SetLabelColor(ConstantManager.BACK_COLOR_ERROR);
                             lblKeikakuTodokedeBi.BackColor = ConstantManager.BACK_COLOR_ERROR;
@@ -579,7 +579,7 @@ namespace Kyoutsuu.UserControls
                             lblKeikakuTodokedeBi.BackColor = ConstantManager.BACK_COLOR_WARNING;
                         }
                         break;
-                    // This free-text item only ever shows a warning; None, Mandatory and Error
+                    // This free-text item only ever shows a warning; Mandatory and Error
                     // leave it unchanged.
                     case HoukokusyoInputItem.Item.TikenGaiyo:
                         if (errorInfo.Status == ErrorInformation.ErrorStatus.Warning)
@@ -597,7 +597,7 @@ namespace Kyoutsuu.UserControls
                     // heading therefore takes the colour of whichever of Bunrui1 to Bunrui3 is
                     // applied last.
                     case HoukokusyoInputItem.Item.Bunrui1:
-                        if (errorInfo.Status == ErrorInformation.ErrorStatus.None || errorInfo.Status == ErrorInformation.ErrorStatus.Mandatory)
+                        if (errorInfo.Status == ErrorInformation.ErrorStatus.Error || errorInfo.Status == ErrorInformation.ErrorStatus.Mandatory)
                         {
                             lblBunrui.BackColor = ConstantManager.BACK_COLOR_ERROR;
                             lblBunrui1.BackColor = ConstantManager.BACK_COLOR_ERROR;
@@ -609,7 +609,7 @@ namespace Kyoutsuu.UserControls
                         }
                         break;
                     case HoukokusyoInputItem.Item.Bunrui2:
-                        if (errorInfo.Status == ErrorInformation.ErrorStatus.None || errorInfo.Status == ErrorInformation.ErrorStatus.Mandatory)
+                        if (errorInfo.Status == ErrorInformation.ErrorStatus.Error || errorInfo.Status == ErrorInformation.ErrorStatus.Mandatory)
                         {
                             lblBunrui.BackColor = ConstantManager.BACK_COLOR_ERROR;
                             lblBunrui2.BackColor = ConstantManager.BACK_COLOR_ERROR;
@@ -621,7 +621,7 @@ namespace Kyoutsuu.UserControls
                         }
                         break;
                     case HoukokusyoInputItem.Item.Bunrui3:
-                        if (errorInfo.Status == ErrorInformation.ErrorStatus.None || errorInfo.Status == ErrorInformation.ErrorStatus.Mandatory)
+                        if (errorInfo.Status == ErrorInformation.ErrorStatus.Error || errorInfo.Status == ErrorInformation.ErrorStatus.Mandatory)
                         {
                             lblBunrui.BackColor = ConstantManager.BACK_COLOR_ERROR;
                             lblBunrui3.BackColor = ConstantManager.BACK_COLOR_ERROR;
@@ -633,7 +633,7 @@ namespace Kyoutsuu.UserControls
                         }
                         break;
                     case HoukokusyoInputItem.Item.KikiSiyouZyokyo:
-                        if (errorInfo.Status == ErrorInformation.ErrorStatus.None || errorInfo.Status == ErrorInformation.ErrorStatus.Mandatory)
+                        if (errorInfo.Status == ErrorInformation.ErrorStatus.Error || errorInfo.Status == ErrorInformation.ErrorStatus.Mandatory)
                         {
                             lblKikiSiyouZyokyo.BackColor = ConstantManager.BACK_COLOR_ERROR;
                         }
@@ -643,7 +643,7 @@ namespace Kyoutsuu.UserControls
                         }
                         break;
                     case HoukokusyoInputItem.Item.Siyou_Kaisuu:
-                        if (errorInfo.Status == ErrorInformation.ErrorStatus.None || errorInfo.Status == ErrorInformation.ErrorStatus.Mandatory)
+                        if (errorInfo.Status == ErrorInformation.ErrorStatus.Error || errorInfo.Status == ErrorInformation.ErrorStatus.Mandatory)
                         {
                             lblSiyou_Kaisuu.BackColor = ConstantManager.BACK_COLOR_ERROR;
                         }
@@ -656,7 +656,7 @@ namespace Kyoutsuu.UserControls
                     // heading lblSiyouKaisigo, which ends up with the colour of the last part
                     // applied.
                     case HoukokusyoInputItem.Item.SiyouKaisigo_Tsuki:
-                        if (errorInfo.Status == ErrorInformation.ErrorStatus.None || errorInfo.Status == ErrorInformation.ErrorStatus.Mandatory)
+                        if (errorInfo.Status == ErrorInformation.ErrorStatus.Error || errorInfo.Status == ErrorInformation.ErrorStatus.Mandatory)
                         {
                             lblSiyouKaisigo.BackColor = ConstantManager.BACK_COLOR_ERROR;
                             lblSiyouKaisigo_Tsuki.BackColor = ConstantManager.BACK_COLOR_ERROR;
@@ -668,7 +668,7 @@ namespace Kyoutsuu.UserControls
                         }
                         break;
                     case HoukokusyoInputItem.Item.SiyouKaisigo_Nichi:
-                        if (errorInfo.Status == ErrorInformation.ErrorStatus.None || errorInfo.Status == ErrorInformation.ErrorStatus.Mandatory)
+                        if (errorInfo.Status == ErrorInformation.ErrorStatus.Error || errorInfo.Status == ErrorInformation.ErrorStatus.Mandatory)
                         {
                             lblSiyouKaisigo.BackColor = ConstantManager.BACK_COLOR_ERROR;
                             lblSiyouKaisigo_Nichi.BackColor = ConstantManager.BACK_COLOR_ERROR;
@@ -680,7 +680,7 @@ namespace Kyoutsuu.UserControls
                         }
                         break;
                     case HoukokusyoInputItem.Item.SiyouKaisigo_Jikan:
-                        if (errorInfo.Status == ErrorInformation.ErrorStatus.None || errorInfo.Status == ErrorInformation.ErrorStatus.Mandatory)
+                        if (errorInfo.Status == ErrorInformation.ErrorStatus.Error || errorInfo.Status == ErrorInformation.ErrorStatus.Mandatory)
                         {
                             lblSiyouKaisigo.BackColor = ConstantManager.BACK_COLOR_ERROR;
                             lblSiyouKaisigo_Jikan.BackColor = ConstantManager.BACK_COLOR_ERROR;
@@ -692,7 +692,7 @@ namespace Kyoutsuu.UserControls
                         }
                         break;
                     case HoukokusyoInputItem.Item.TikenKikiGenzyo:
-                        if (errorInfo.Status == ErrorInformation.ErrorStatus.None || errorInfo.Status == ErrorInformation.ErrorStatus.Mandatory)
+                        if (errorInfo.Status == ErrorInformation.ErrorStatus.Error || errorInfo.Status == ErrorInformation.ErrorStatus.Mandatory)
                         {
                             lblTikenKikiGenzyo.BackColor = ConstantManager.BACK_COLOR_ERROR;
                         }
@@ -702,7 +702,7 @@ namespace Kyoutsuu.UserControls
                         }
                         break;
                     case HoukokusyoInputItem.Item.GenpinKubun_Haiki:
-                        if (errorInfo.Status == ErrorInformation.ErrorStatus.None || errorInfo.Status == ErrorInformation.ErrorStatus.Mandatory)
+                        if (errorInfo.Status == ErrorInformation.ErrorStatus.Error || errorInfo.Status == ErrorInformation.ErrorStatus.Mandatory)
                         {
                             lblGenpinKubun_Haiki.BackColor = ConstantManager.BACK_COLOR_ERROR;
                         }
@@ -712,7 +712,7 @@ namespace Kyoutsuu.UserControls
                         }
                         break;
                     case HoukokusyoInputItem.Item.GenpinKubun_Izan:
-                        if (errorInfo.Status == ErrorInformation.ErrorStatus.None || errorInfo.Status == ErrorInformation.ErrorStatus.Mandatory)
+                        if (errorInfo.Status == ErrorInformation.ErrorStatus.Error || errorInfo.Status == ErrorInformation.ErrorStatus.Mandatory)
                         {
                             lblGenpinKubun_Izan.BackColor = ConstantManager.BACK_COLOR_ERROR;
                         }
@@ -722,7 +722,7 @@ namespace Kyoutsuu.UserControls
                         }
                         break;
                     case HoukokusyoInputItem.Item.GenpinKubun_KaisyuuYotei:
-                        if (errorInfo.Status == ErrorInformation.ErrorStatus.None || errorInfo.Status == ErrorInformation.ErrorStatus.Mandatory)
+                        if (errorInfo.Status == ErrorInformation.ErrorStatus.Error || errorInfo.Status == ErrorInformation.ErrorStatus.Mandatory)
                         {
                             lblGenpinKubun_KaisyuuYotei.BackColor = ConstantManager.BACK_COLOR_ERROR;
                         }
@@ -732,7 +732,7 @@ namespace Kyoutsuu.UserControls
                         }
                         break;
                     case HoukokusyoInputItem.Item.GenpinKubun_KaisyuuHunou:
-                        if (errorInfo.Status == ErrorInformation.ErrorStatus.None || errorInfo.Status == ErrorInformation.ErrorStatus.Mandatory)
+                        if (errorInfo.Status == ErrorInformation.ErrorStatus.Error || errorInfo.Status == ErrorInformation.ErrorStatus.Mandatory)
                         {
                             lblGenpinKubun_KaisyuuHunou.BackColor = ConstantManager.BACK_COLOR_ERROR;
                         }
@@ -747,7 +747,7 @@ namespace Kyoutsuu.UserControls
                     case HoukokusyoInputItem.Item.Bikou:
                         break;
                     case HoukokusyoInputItem.Item.HoukokusyoKubun:
-                        if (errorInfo.Status == ErrorInformation.ErrorStatus.None || errorInfo.Status == ErrorInformation.ErrorStatus.Mandatory)
+                        if (errorInfo.Status == ErrorInformation.ErrorStatus.Error || errorInfo.Status == ErrorInformation.ErrorStatus.Mandatory)
                         {
                             lblHoukokusyoKubun.BackColor = ConstantManager.BACK_COLOR_ERROR;
                         }
@@ -764,7 +764,7 @@ namespace Kyoutsuu.UserControls
                         }
                         break;
                     case HoukokusyoInputItem.Item.TikensyaKubun:
-                        if (errorInfo.Status == ErrorInformation.ErrorStatus.None || errorInfo.Status == ErrorInformation.ErrorStatus.Mandatory)
+                        if (errorInfo.Status == ErrorInformation.ErrorStatus.Error || errorInfo.Status == ErrorInformation.ErrorStatus.Mandatory)
                         {
                             lblTikensyaKubun.BackColor = ConstantManager.BACK_COLOR_ERROR;
                         }
@@ -812,7 +812,7 @@ namespace Kyoutsuu.UserControls
                         }
                         break;
                     case HoukokusyoInputItem.Item.HoukokuBi:
-                        if (errorInfo.Status == ErrorInformation.ErrorStatus.None || errorInfo.Status == ErrorInformation.ErrorStatus.Mandatory)
+                        if (errorInfo.Status == ErrorInformation.ErrorStatus.Error || errorInfo.Status == ErrorInformation.ErrorStatus.Mandatory)
                         {
                             lblHoukokuBi.BackColor = ConstantManager.BACK_COLOR_ERROR;
                         }
@@ -833,7 +833,7 @@ namespace Kyoutsuu.UserControls
                         }
                         else { break; }
 
-                        if (errorInfo.Status == ErrorInformation.ErrorStatus.None || errorInfo.Status == ErrorInformation.ErrorStatus.Mandatory)
+                        if (errorInfo.Status == ErrorInformation.ErrorStatus.Error || errorInfo.Status == ErrorInformation.ErrorStatus.Mandatory)
                         {
                             ucHoukokusya_zyusyo.SetLabelColorHoukokusya_Zyusyo(ConstantManager.BACK_COLOR_ERROR);
                         }
@@ -851,7 +851,7 @@ namespace Kyoutsuu.UserControls
                         }
                         else { break; }
 
-                        if (errorInfo.Status == ErrorInformation.ErrorStatus.None || errorInfo.Status == ErrorInformation.ErrorStatus.Mandatory)
+                        if (errorInfo.Status == ErrorInformation.ErrorStatus.Error || errorInfo.Status == ErrorInformation.ErrorStatus.Mandatory)
                         {
                             ucHoukokusya_houjinmei.SetLabelColorHoukokusya_Houjinmei(ConstantManager.BACK_COLOR_ERROR);
                         }
@@ -869,7 +869,7 @@ namespace Kyoutsuu.UserControls
                         }
                         else { break; }
 
-                        if (errorInfo.Status == ErrorInformation.ErrorStatus.None || errorInfo.Status == ErrorInformation.ErrorStatus.Mandatory)
+                        if (errorInfo.Status == ErrorInformation.ErrorStatus.Error || errorInfo.Status == ErrorInformation.ErrorStatus.Mandatory)
                         {
                             ucHoukokusya_shimei.SetLabelColorHoukokusya_Shimei(ConstantManager.BACK_COLOR_ERROR);
                         }

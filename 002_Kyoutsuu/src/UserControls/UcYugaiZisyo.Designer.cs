@@ -1,6 +1,6 @@
 namespace Kyoutsuu.UserControls
 {
-    partial class UcKenkouHigai
+    partial class UcYugaiZisyo
     {
         private System.ComponentModel.IContainer components = null;
 
@@ -354,13 +354,13 @@ namespace Kyoutsuu.UserControls
             this.lblYugaiZisyoMei.Text = "有害事象・感染症名";
             this.lblYugaiZisyoMei.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // 
-            // UcKenkouHigai
+            // UcYugaiZisyo
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.Controls.Add(this.panel1);
             this.Controls.Add(this.checkBox);
-            this.Name = "UcKenkouHigai";
+            this.Name = "UcYugaiZisyo";
             this.Size = new System.Drawing.Size(890, 275);
             this.Load += new System.EventHandler(this.UcYugaiZisyo_Load);
             this.panel1.ResumeLayout(false);

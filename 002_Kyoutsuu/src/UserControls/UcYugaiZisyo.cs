@@ -8,9 +8,9 @@ using Kyoutsuu.Model;
 
 namespace Kyoutsuu.UserControls
 {
-    public partial class UcKenkouHigai : UserControl
+    public partial class UcYugaiZisyo : UserControl
     {
-        public UcKenkouHigai()
+        public UcYugaiZisyo()
         {
             InitializeComponent();
 
@@ -42,7 +42,7 @@ namespace Kyoutsuu.UserControls
         /// <summary>
         /// Change handlers are attached here rather than in the constructor, so the constructor's
         /// default dates and DataSource bindings do not raise ValueChanged. Values set through
-        /// KenkoHigai before Load also raise nothing.
+        /// YugaiZisyo before Load also raise nothing.
         /// </summary>
         private void UcYugaiZisyo_Load(object sender, EventArgs e)
         {
@@ -62,7 +62,7 @@ namespace Kyoutsuu.UserControls
         public event EventHandler ValueChanged;
         private void dataChangedEvent(object sender, EventArgs e)
         {
-            // This is raised for every wired change, including changes made through the KenkoHigai
+            // This is raised for every wired change, including changes made through the YugaiZisyo
             // setter and the clear button once the control has loaded, so the host cannot tell
             // user edits from programmatic ones.
             this.ValueChanged(this, e);
@@ -84,13 +84,13 @@ namespace Kyoutsuu.UserControls
         /// The getter builds a new Yugaizisyo on every call, so edits to the returned object do not
         /// reach the controls. The setter reads every member of value and needs it non-null.
         /// </summary>
-        public Yugaizisyo KenkoHigai
+        public Yugaizisyo YugaiZisyo
         {
             get
             {
                 Yugaizisyo yugaizisyo = new Yugaizisyo();
-                yugaizisyo.YugaiZisyoKansenSyoMei = this.YugaiZisyoMei;
-                yugaizisyo.KenkoHigaiJokyo_kitimiti = this.Kitimiti;
+                yugaizisyo.YugaiZisyoMei = this.YugaiZisyoMei;
+                yugaizisyo.Yugai_kitimiti = this.Kitimiti;
                 yugaizisyo.HatsugenBi = this.HatsugenBi;
                 yugaizisyo.SyuryoBi = this.SyuryoBi;
                 yugaizisyo.Zyutokusei = this.Zyutokusei;
@@ -104,8 +104,8 @@ namespace Kyoutsuu.UserControls
 
             set
             {
-                this.YugaiZisyoMei = value.YugaiZisyoKansenSyoMei;
-                this.Kitimiti = value.KenkoHigaiJokyo_kitimiti;
+                this.YugaiZisyoMei = value.YugaiZisyoMei;
+                this.Kitimiti = value.Yugai_kitimiti;
                 this.HatsugenBi = value.HatsugenBi;
                 this.SyuryoBi = value.SyuryoBi;
                 this.Zyutokusei = value.Zyutokusei;
