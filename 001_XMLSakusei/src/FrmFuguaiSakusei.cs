@@ -20,7 +20,7 @@ namespace XMLSakusei
             InitializeComponent();
 
             //サブシステムを指定しておく
-            GlobalVariableManager.SubSystem = GlobalVariableManager.SubSystemType.FuguaiMain;
+            GlobalVariableManager.SubSystem = GlobalVariableManager.SubSystemType.XMLSakusei;
 
             // No editor is open when the menu starts.
             DisplayedFromNumber = 0;

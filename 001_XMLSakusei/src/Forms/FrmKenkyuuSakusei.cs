@@ -138,14 +138,14 @@ namespace XMLSakusei.Forms
                     //  ファイルパスチェック
                     if (!System.IO.File.Exists(XMLFilePath))
                     {
-                        throw new FuguaiException(FuguaiMessage.E_NOT_EXIST_XML_FILE, FuguaiException.FuguaiExceptionType.BIZ_EXCEPTION);
+                        throw new FuguaiException(FuguaiMessage.E_NOT_EXIST_XML_FILE, FuguaiException.FuguaiExceptionType.FILE_NOT_FOUND_EXCEPTION);
                     }
 
                     //  報告書インスタンスを取得
-                    Houkokusyo = (KenkyuuSotiHoukokusyo)HoukokusyoFactory.GetHoukokusyo(XMLFilePath, HoukokusyoFactory.HoukokusyoType.KENKYUSOTI);
+                    Houkokusyo = (KenkyuuSotiHoukokusyo)HoukokusyoFactory.GetHoukokusyo(XMLFilePath, HoukokusyoFactory.HoukokusyoType.KenkyuSoti);
                     if (Houkokusyo == null)
                     {
-                        throw new FuguaiException(FuguaiMessage.E_XML_NOT_CORRECT, FuguaiException.FuguaiExceptionType.FuguaiInfomation);
+                        throw new FuguaiException(FuguaiMessage.E_XML_NOT_CORRECT, FuguaiException.FuguaiExceptionType.XML_NOT_CORRECT_TYPE);
                     }
 
                     //  報告日ほか、報告書XMLに値が入ってはいけない項目を未入力にする(ValidateDataで値セットがなされている項目を空にする項目から除いている)
@@ -183,14 +183,14 @@ namespace XMLSakusei.Forms
                     //  ファイルパスチェック
                     if (!System.IO.File.Exists(XMLFilePath))
                     {
-                        throw new FuguaiException(FuguaiMessage.E_NOT_EXIST_XML_FILE, FuguaiException.FuguaiExceptionType.BIZ_EXCEPTION);
+                        throw new FuguaiException(FuguaiMessage.E_NOT_EXIST_XML_FILE, FuguaiException.FuguaiExceptionType.FILE_NOT_FOUND_EXCEPTION);
                     }
 
                     //  報告書インスタンスを取得
-                    Houkokusyo = (KenkyuuSotiHoukokusyo)HoukokusyoFactory.GetHoukokusyo(XMLFilePath, HoukokusyoFactory.HoukokusyoType.KENKYUSOTI);
+                    Houkokusyo = (KenkyuuSotiHoukokusyo)HoukokusyoFactory.GetHoukokusyo(XMLFilePath, HoukokusyoFactory.HoukokusyoType.KenkyuSoti);
                     if (Houkokusyo == null)
                     {
-                        throw new FuguaiException(FuguaiMessage.E_XML_NOT_CORRECT, FuguaiException.FuguaiExceptionType.FuguaiInfomation);
+                        throw new FuguaiException(FuguaiMessage.E_XML_NOT_CORRECT, FuguaiException.FuguaiExceptionType.XML_NOT_CORRECT_TYPE);
                     }
 
                     //  保存済みXMLの不備チェック（第３回対応）
@@ -206,15 +206,15 @@ namespace XMLSakusei.Forms
             }
             catch (FuguaiException fe)
             {
-                if (fe.GetFuguaiExceptionType() == FuguaiException.FuguaiExceptionType.BIZ_EXCEPTION)
+                if (fe.GetFuguaiExceptionType() == FuguaiException.FuguaiExceptionType.FILE_NOT_FOUND_EXCEPTION)
                 {
                     FuguaiMessage.showError(fe.Message);
                 }
-                else if (fe.GetFuguaiExceptionType() == FuguaiException.FuguaiExceptionType.SYS_EXCEPTION)
+                else if (fe.GetFuguaiExceptionType() == FuguaiException.FuguaiExceptionType.XML_VALIDATION_ERROR)
                 {
                     FuguaiMessage.showError(fe.Message);
                 }
-                else if (fe.GetFuguaiExceptionType() == FuguaiException.FuguaiExceptionType.FuguaiInfomation)
+                else if (fe.GetFuguaiExceptionType() == FuguaiException.FuguaiExceptionType.XML_NOT_CORRECT_TYPE)
                 {
                     // The message is formatted with a fixed document name.
                     FuguaiMessage.showError(string.Format(fe.Message, "個別症例報告書"));
@@ -279,7 +279,7 @@ namespace XMLSakusei.Forms
                     {
                         // Every error is shown as a warning, so the user can still save or print
                         // an incomplete report.
-                        errorInfo.ChangeStatus(ErrorInformation.ErrorStatus.WARNING);
+                        errorInfo.ChangeStatus(ErrorInformation.ErrorStatus.Warning);
                     }
 
                     //  エラーメッセージを画面に表示
@@ -290,7 +290,7 @@ namespace XMLSakusei.Forms
                     // Each mode value (MODE5 here, MODE6 for save, MODE7 for print) selects how
                     // FrmErrDialog behaves. Here it is shown only for information at startup, and
                     // its result is not read.
-                    errDialog = new FrmErrDialog(FrmErrDialog.GamenMode.MODE5);
+                    errDialog = new FrmErrDialog(FrmErrDialog.GamenMode.XMLSakuseiLoad);
                     errDialog.SetDisplayErrorMessage(errorInfoList);
                     errDialog.ShowDialog(this);
                 }
@@ -454,7 +454,7 @@ namespace XMLSakusei.Forms
                     //  全て強調表示とする
                     foreach (ErrorInformation errorInfo in errorInfoList)
                     {
-                        errorInfo.ChangeStatus(ErrorInformation.ErrorStatus.WARNING);
+                        errorInfo.ChangeStatus(ErrorInformation.ErrorStatus.Warning);
                     }
 
                     //  エラーメッセージを画面に表示
@@ -462,7 +462,7 @@ namespace XMLSakusei.Forms
 
                     //  エラーダイアログを起動
                     FrmErrDialog errDialog;
-                    errDialog = new FrmErrDialog(FrmErrDialog.GamenMode.MODE6);
+                    errDialog = new FrmErrDialog(FrmErrDialog.GamenMode.XMLSakuseiOutput);
                     errDialog.SetDisplayErrorMessage(errorInfoList);
                     if (errDialog.ShowDialog(this, false) == DialogResult.No)
                     {
@@ -640,7 +640,7 @@ namespace XMLSakusei.Forms
                     //  全て強調表示とする
                     foreach (ErrorInformation errorInfo in errorInfoList)
                     {
-                        errorInfo.ChangeStatus(ErrorInformation.ErrorStatus.WARNING);
+                        errorInfo.ChangeStatus(ErrorInformation.ErrorStatus.Warning);
                     }
 
                     //  エラーメッセージを画面に表示
@@ -648,7 +648,7 @@ namespace XMLSakusei.Forms
 
                     //  エラーダイアログを起動
                     FrmErrDialog errDialog;
-                    errDialog = new FrmErrDialog(FrmErrDialog.GamenMode.MODE7);
+                    errDialog = new FrmErrDialog(FrmErrDialog.GamenMode.XMLSakuseiPrint);
                     errDialog.SetDisplayErrorMessage(errorInfoList);
                     if (errDialog.ShowDialog(this, false) == DialogResult.No)
                     {
@@ -709,14 +709,14 @@ namespace XMLSakusei.Forms
                     //  ファイルパスチェック
                     if (!System.IO.File.Exists(XMLFilePath))
                     {
-                        throw new FuguaiException(FuguaiMessage.E_NOT_EXIST_XML_FILE, FuguaiException.FuguaiExceptionType.BIZ_EXCEPTION);
+                        throw new FuguaiException(FuguaiMessage.E_NOT_EXIST_XML_FILE, FuguaiException.FuguaiExceptionType.FILE_NOT_FOUND_EXCEPTION);
                     }
 
                     //  報告書インスタンスを取得
-                    Houkokusyo = (KenkyuuSotiHoukokusyo)HoukokusyoFactory.GetHoukokusyo(XMLFilePath, HoukokusyoFactory.HoukokusyoType.KENKYUSOTI);
+                    Houkokusyo = (KenkyuuSotiHoukokusyo)HoukokusyoFactory.GetHoukokusyo(XMLFilePath, HoukokusyoFactory.HoukokusyoType.KenkyuSoti);
                     if (Houkokusyo == null)
                     {
-                        throw new FuguaiException(FuguaiMessage.E_XML_NOT_CORRECT, FuguaiException.FuguaiExceptionType.FuguaiInfomation);
+                        throw new FuguaiException(FuguaiMessage.E_XML_NOT_CORRECT, FuguaiException.FuguaiExceptionType.XML_NOT_CORRECT_TYPE);
                     }
 
                     //  画面にセット
@@ -751,15 +751,15 @@ namespace XMLSakusei.Forms
             }
             catch (FuguaiException fe)
             {
-                if (fe.GetFuguaiExceptionType() == FuguaiException.FuguaiExceptionType.BIZ_EXCEPTION)
+                if (fe.GetFuguaiExceptionType() == FuguaiException.FuguaiExceptionType.FILE_NOT_FOUND_EXCEPTION)
                 {
                     FuguaiMessage.showError(fe.Message);
                 }
-                else if (fe.GetFuguaiExceptionType() == FuguaiException.FuguaiExceptionType.SYS_EXCEPTION)
+                else if (fe.GetFuguaiExceptionType() == FuguaiException.FuguaiExceptionType.XML_VALIDATION_ERROR)
                 {
                     FuguaiMessage.showError(fe.Message);
                 }
-                else if (fe.GetFuguaiExceptionType() == FuguaiException.FuguaiExceptionType.FuguaiInfomation)
+                else if (fe.GetFuguaiExceptionType() == FuguaiException.FuguaiExceptionType.XML_NOT_CORRECT_TYPE)
                 {
                     FuguaiMessage.showError(string.Format(fe.Message, "個別症例報告書"));
                 }
@@ -945,9 +945,9 @@ namespace XMLSakusei.Forms
             this.ucKenkyuuSoti.HoukokusyoKubunRiyu = "";
             this.ucKenkyuuSoti.Houzin = "";
             this.ucKenkyuuSoti.IppouNyusyuBi = new DateTime(0L);
-            this.ucKenkyuuSoti.SeihinFuguaiZyokyo = -1;
-            this.ucKenkyuuSoti.SeihinSyosai = "";
-            this.ucKenkyuuSoti.TikenSeihinTeikyousya = "";
+            this.ucKenkyuuSoti.KikiFuguaiZyokyo = -1;
+            this.ucKenkyuuSoti.KikiSyosai = "";
+            this.ucKenkyuuSoti.KikiTeikyousya = "";
             this.ucKenkyuuSoti.KongonoTaiou = "";
             this.ucKenkyuuSoti.KoremadenoTaiou = "";
             this.ucKenkyuuSoti.Location = new Point(3, 3);
@@ -963,7 +963,7 @@ namespace XMLSakusei.Forms
             this.ucKenkyuuSoti.TikenGaiyo = "";
             this.ucKenkyuuSoti.TikenShikibetsuKigou = "";
             this.ucKenkyuuSoti.TikensyaKubun = -1;
-            this.ucKenkyuuSoti.KenkoHigaiZyokyo = -1;
+            this.ucKenkyuuSoti.YugaiZisyoZyokyo = -1;
             this.ucKenkyuuSoti.ZikaiYoteiBi = new DateTime(0L);
             this.ucKenkyuuSoti.ZiyuNyuryoku = "";
             this.ucKenkyuuSoti.Zyusyo = "";

@@ -161,9 +161,9 @@ namespace XMLSakusei.Forms
             this.ucKobetsuSyoureiHoukoku.HoukokusyoKubunRiyu = "";
             this.ucKobetsuSyoureiHoukoku.Houzin = "";
             this.ucKobetsuSyoureiHoukoku.IppouNyusyuBi = new System.DateTime(((long)(0)));
-            this.ucKobetsuSyoureiHoukoku.SeihiniFuguaiZyokyo = -1;
-            this.ucKobetsuSyoureiHoukoku.SeihinSyosai = "";
-            this.ucKobetsuSyoureiHoukoku.SeihinTeikyousya = "";
+            this.ucKobetsuSyoureiHoukoku.KikiFuguaiZyokyo = -1;
+            this.ucKobetsuSyoureiHoukoku.KikiSyosai = "";
+            this.ucKobetsuSyoureiHoukoku.KikiTeikyousya = "";
             this.ucKobetsuSyoureiHoukoku.KongonoTaiou = "";
             this.ucKobetsuSyoureiHoukoku.KoremadenoTaiou = "";
             this.ucKobetsuSyoureiHoukoku.Location = new System.Drawing.Point(3, 3);
@@ -182,10 +182,10 @@ namespace XMLSakusei.Forms
             this.ucKobetsuSyoureiHoukoku.TantoDocIken = "";
             this.ucKobetsuSyoureiHoukoku.Tantousya = "";
             this.ucKobetsuSyoureiHoukoku.TikenGaiyo = "";
-            this.ucKobetsuSyoureiHoukoku.TikenSeihinGenzyo = -1;
+            this.ucKobetsuSyoureiHoukoku.TikenKikiGenzyo = -1;
             this.ucKobetsuSyoureiHoukoku.TikenShikibetsuKigou = "";
             this.ucKobetsuSyoureiHoukoku.TikensyaKubun = -1;
-            this.ucKobetsuSyoureiHoukoku.KenkoHigaiZyokyo = -1;
+            this.ucKobetsuSyoureiHoukoku.YugaiZisyoZyokyo = -1;
             this.ucKobetsuSyoureiHoukoku.ZikaiYoteiBi = new System.DateTime(((long)(0)));
             this.ucKobetsuSyoureiHoukoku.Zyusyo = "";
             // 

@@ -121,17 +121,17 @@ namespace XMLSakusei.Forms
                         //指定されているファイルのチェック
                         if (!File.Exists(this.XMLFilePath))
                         {
-                            throw new FuguaiException(FuguaiMessage.E_NOT_EXIST_XML_FILE, FuguaiException.FuguaiExceptionType.NOT_EXIST_FILE);
+                            throw new FuguaiException(FuguaiMessage.E_NOT_EXIST_XML_FILE, FuguaiException.FuguaiExceptionType.FILE_NOT_FOUND_EXCEPTION);
                         }
 
                         Houkokusyo = HoukokusyoFactory.GetHoukokusyo(
                                                                 this.XMLFilePath,
-                                                                HoukokusyoFactory.HoukokusyoType.KOBETSU_HOUKOKUSYO
+                                                                HoukokusyoFactory.HoukokusyoType.KobetuSyourei
                                                             ) as KobetsuHoukokusyo;
 
                         if (Houkokusyo == null)
                         {
-                            throw new FuguaiException(FuguaiMessage.E_XML_NOT_CORRECT, FuguaiException.FuguaiExceptionType.ERR_VALIDATE_FAILED);
+                            throw new FuguaiException(FuguaiMessage.E_XML_NOT_CORRECT, FuguaiException.FuguaiExceptionType.XML_NOT_CORRECT_TYPE);
                         }
 
                         // A follow-up report must not carry over the previous next-scheduled date
@@ -180,17 +180,17 @@ namespace XMLSakusei.Forms
                         //指定されているファイルのチェック
                         if (!File.Exists(this.XMLFilePath))
                         {
-                            throw new FuguaiException(FuguaiMessage.E_NOT_EXIST_XML_FILE, FuguaiException.FuguaiExceptionType.NOT_EXIST_FILE);
+                            throw new FuguaiException(FuguaiMessage.E_NOT_EXIST_XML_FILE, FuguaiException.FuguaiExceptionType.FILE_NOT_FOUND_EXCEPTION);
                         }
 
                         Houkokusyo = HoukokusyoFactory.GetHoukokusyo(
                                                             this.XMLFilePath,
-                                                            HoukokusyoFactory.HoukokusyoType.KOBETSU_HOUKOKUSYO
+                                                            HoukokusyoFactory.HoukokusyoType.KobetuSyourei
                                                         ) as KobetsuHoukokusyo;
 
                         if (Houkokusyo == null)
                         {
-                            throw new FuguaiException(FuguaiMessage.E_XML_NOT_CORRECT, FuguaiException.FuguaiExceptionType.ERR_VALIDATE_FAILED);
+                            throw new FuguaiException(FuguaiMessage.E_XML_NOT_CORRECT, FuguaiException.FuguaiExceptionType.XML_NOT_CORRECT_TYPE);
                         }
 
                         ValidateResultInLoading = Houkokusyo.ValidateData(false, false, false);
@@ -205,17 +205,17 @@ namespace XMLSakusei.Forms
             }
             catch (FuguaiException fe)
             {
-                if (fe.GetFuguaiExceptionType() == FuguaiException.FuguaiExceptionType.NOT_EXIST_FILE)
+                if (fe.GetFuguaiExceptionType() == FuguaiException.FuguaiExceptionType.FILE_NOT_FOUND_EXCEPTION)
                 {
                     // 指定されたファイルが存在しない場合：エラーメッセージ表示
                     FuguaiMessage.showError(fe.Message);
                 }
-                else if (fe.GetFuguaiExceptionType() == FuguaiException.FuguaiExceptionType.ERR_INVALIDFILE)
+                else if (fe.GetFuguaiExceptionType() == FuguaiException.FuguaiExceptionType.XML_VALIDATION_ERROR)
                 {
                     // 指定されたファイルが読み込みできない場合：エラーメッセージ表示
                     FuguaiMessage.showError(fe.Message);
                 }
-                else if (fe.GetFuguaiExceptionType() == FuguaiException.FuguaiExceptionType.ERR_VALIDATE_FAILED)
+                else if (fe.GetFuguaiExceptionType() == FuguaiException.FuguaiExceptionType.XML_NOT_CORRECT_TYPE)
                 {
                     // XMLスキーマが研究措置報告書ではない場合：エラーメッセージ表示
                     FuguaiMessage.showError(string.Format(fe.Message, "研究措置報告書"));
@@ -261,14 +261,14 @@ namespace XMLSakusei.Forms
                     //エラー理由を修正要に変更
                     foreach (ErrorInformation item in errInfo)
                     {
-                        item.ChangeStatus(ErrorInformation.ErrorStatus.MODIFY_NEED);
+                        item.ChangeStatus(ErrorInformation.ErrorStatus.Warning);
                     }
 
                     // エラー内容表示
                     SetErrDisp(errInfo);
 
                     // エラーダイアログの表示
-                    var frmErrDialog = new FrmErrDialog(FrmErrDialog.GamenMode.KIDOU_GAMEN);
+                    var frmErrDialog = new FrmErrDialog(FrmErrDialog.GamenMode.XMLSakuseiLoad);
                     frmErrDialog.SetDisplayErrorMessage(errInfo);
                     frmErrDialog.ShowDialog(this);
 
@@ -311,16 +311,16 @@ namespace XMLSakusei.Forms
                     // ファイルの存在チェック
                     if (!File.Exists(this.XMLFilePath))
                     {
-                        throw new FuguaiException(FuguaiMessage.E_NOT_EXIST_XML_FILE, FuguaiException.FuguaiExceptionType.NOT_EXIST_FILE);
+                        throw new FuguaiException(FuguaiMessage.E_NOT_EXIST_XML_FILE, FuguaiException.FuguaiExceptionType.FILE_NOT_FOUND_EXCEPTION);
                     }
 
                     Houkokusyo = HoukokusyoFactory.GetHoukokusyo(
                                                         this.XMLFilePath,
-                                                        HoukokusyoFactory.HoukokusyoType.KOBETSU_HOUKOKUSYO
+                                                        HoukokusyoFactory.HoukokusyoType.KobetuSyourei
                                                     ) as KobetsuHoukokusyo;
                     if (Houkokusyo == null)
                     {
-                        throw new FuguaiException(FuguaiMessage.E_XML_NOT_CORRECT, FuguaiException.FuguaiExceptionType.ERR_VALIDATE_FAILED);
+                        throw new FuguaiException(FuguaiMessage.E_XML_NOT_CORRECT, FuguaiException.FuguaiExceptionType.XML_NOT_CORRECT_TYPE);
                     }
 
                     SetHoukokusyoToControl(Houkokusyo);
@@ -359,17 +359,17 @@ namespace XMLSakusei.Forms
             }
             catch (FuguaiException fe)
             {
-                if (fe.GetFuguaiExceptionType() == FuguaiException.FuguaiExceptionType.NOT_EXIST_FILE)
+                if (fe.GetFuguaiExceptionType() == FuguaiException.FuguaiExceptionType.FILE_NOT_FOUND_EXCEPTION)
                 {
                     // 指定されたファイルが存在しない場合：エラーメッセージ表示
                     FuguaiMessage.showError(fe.Message);
                 }
-                else if (fe.GetFuguaiExceptionType() == FuguaiException.FuguaiExceptionType.ERR_INVALIDFILE)
+                else if (fe.GetFuguaiExceptionType() == FuguaiException.FuguaiExceptionType.XML_VALIDATION_ERROR)
                 {
                     // 指定されたファイルが読み込みできない場合：エラーメッセージ表示
                     FuguaiMessage.showError(fe.Message);
                 }
-                else if (fe.GetFuguaiExceptionType() == FuguaiException.FuguaiExceptionType.ERR_VALIDATE_FAILED)
+                else if (fe.GetFuguaiExceptionType() == FuguaiException.FuguaiExceptionType.XML_NOT_CORRECT_TYPE)
                 {
                     //XMLスキーマが研究措置報告書ではない場合：エラーメッセージ表示
                     FuguaiMessage.showError(string.Format(fe.Message, "研究措置報告書"));
@@ -418,14 +418,14 @@ namespace XMLSakusei.Forms
                     //エラー理由を修正要に変更
                     foreach (ErrorInformation item in errInfo)
                     {
-                        item.ChangeStatus(ErrorInformation.ErrorStatus.MODIFY_NEED);
+                        item.ChangeStatus(ErrorInformation.ErrorStatus.Warning);
                     }
 
                     // エラー内容表示
                     SetErrDisp(errInfo);
 
                     // エラーダイアログの表示
-                    var frmErrDialog = new FrmErrDialog(FrmErrDialog.GamenMode.XML_SAKUSEI);
+                    var frmErrDialog = new FrmErrDialog(FrmErrDialog.GamenMode.XMLSakuseiOutput);
                     frmErrDialog.SetDisplayErrorMessage(errInfo);
                     // 続行する場合（ダイアログでOKのみ押下）はfalseのまま、キャンセルしたらTrueを返す
                     if (frmErrDialog.ShowDialog(this, false) == DialogResult.No)
@@ -561,14 +561,14 @@ namespace XMLSakusei.Forms
                     //エラー理由を修正要に変更
                     foreach (ErrorInformation item in errInfo)
                     {
-                        item.ChangeStatus(ErrorInformation.ErrorStatus.MODIFY_NEED);
+                        item.ChangeStatus(ErrorInformation.ErrorStatus.Warning);
                     }
 
                     // エラー内容表示
                     SetErrDisp(errInfo);
 
                     // エラーダイアログの表示
-                    var frmErrDialog = new FrmErrDialog(FrmErrDialog.GamenMode.INSATSU);
+                    var frmErrDialog = new FrmErrDialog(FrmErrDialog.GamenMode.XMLSakuseiPrint);
                     frmErrDialog.SetDisplayErrorMessage(errInfo);
                     // 続行する場合（ダイアログでOKのみ押下）はfalseのまま、キャンセルしたらTrueを返す
                     if (frmErrDialog.ShowDialog(this, false) == DialogResult.No )
@@ -737,10 +737,10 @@ namespace XMLSakusei.Forms
                 // the user control.
                 switch (errInfo.Target)
                 {
-                    case HoukokusyoInputItem.Item.SHIKIBETSU_BANGOU:     // 識別番号
+                    case HoukokusyoInputItem.Item.ShikibetsuBangou:     // 識別番号
                         lblShikibetsuBangou.BackColor = ConstantManager.BACK_COLOR_WARNING;
                         break;
-                    case HoukokusyoInputItem.Item.HOUKOKU_KAISU:         // 報告回数
+                    case HoukokusyoInputItem.Item.HoukokuKaisu:         // 報告回数
                         lblHoukokuKaisu.BackColor = ConstantManager.BACK_COLOR_WARNING;
                         break;
                     default:

@@ -184,6 +184,26 @@ namespace Kyoutsuu.Util
 		}
 
 		/// <summary>
+		/// ボタンの背景色を画面の背景色(薄緑 153, 255, 204)にする
+		/// </summary>
+		/// <param name="parentCtr">画面</param>
+		public static void SetButtonColor(Control parentCtr)
+		{
+			foreach (Control control in parentCtr.Controls)
+			{
+				if (control.HasChildren)
+				{
+					SetButtonColor(control);
+				}
+
+				if (control is Button)
+				{
+					control.BackColor = Color.FromArgb(153, 255, 204);
+				}
+			}
+		}
+
+		/// <summary>
 		/// BackColor Default
 		/// </summary>
 		/// <param name="parentCtr">画面</param>
