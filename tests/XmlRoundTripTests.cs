@@ -11,7 +11,7 @@ namespace Kyoutsuu.Tests
 {
     public class XmlRoundTripTests
     {
-        /// <summary>Every public property of the two objects, list rows included, that differs.</summary>
+        /// <summary>Every public property of the two objects, list rows included, that differs (an empty text is no text).</summary>
         internal static string[] Differences(object expected, object actual, string path = "")
         {
             if (expected is IList list)
@@ -20,7 +20,10 @@ namespace Kyoutsuu.Tests
                 if (list.Count != other.Count) return new[] { path + ".Count" };
                 return Enumerable.Range(0, list.Count).SelectMany(i => Differences(list[i], other[i], path + "[" + i + "]")).ToArray();
             }
-            if (expected == null || expected is string || expected.GetType().IsValueType)
+            if (expected is string || actual is string)
+                return (string)expected == (string)actual || string.IsNullOrEmpty((string)expected) && string.IsNullOrEmpty((string)actual)
+                    ? new string[0] : new[] { path + ": " + expected + " <> " + actual };
+            if (expected == null || expected.GetType().IsValueType)
                 return Equals(expected, actual) ? new string[0] : new[] { path + ": " + expected + " <> " + actual };
             return expected.GetType().GetProperties(BindingFlags.Public | BindingFlags.Instance)
                 .Where(p => p.CanRead && p.GetGetMethod() != null && p.GetIndexParameters().Length == 0 && p.Name != "FileName" && p.Name != "YuukouMukouFlag")

@@ -313,7 +313,7 @@ namespace XMLSakusei.Forms
             SuspendLayout();
 
             //  識別番号
-            txtShikibetsuBango.Text = houkokusyo.ShikibetsuBangou;
+            txtShikibetsuBango.Text = houkokusyo.ShikibetsuBangou ?? ""; // Mono's MaskedTextBox does not take null
 
             //  報告回数
             if (houkokusyo.HoukokuKaisu != ConstantManager.DBNULL_INT)

@@ -660,7 +660,7 @@ namespace XMLSakusei.Forms
         {
             this.SuspendLayout();
 
-            this.txtShikibetsuBango.Text = houkokusyo.ShikibetsuBangou;
+            this.txtShikibetsuBango.Text = houkokusyo.ShikibetsuBangou ?? ""; // Mono's MaskedTextBox does not take null
 
             // An empty count is kept in the model as DBNULL_INT and shown as an empty text box.
             if (!(houkokusyo.HoukokuKaisu == ConstantManager.DBNULL_INT))
