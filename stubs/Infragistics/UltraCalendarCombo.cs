@@ -34,7 +34,10 @@ namespace Infragistics.Win.UltraWinSchedule
             picker.Dock = DockStyle.Fill;
             picker.Format = DateTimePickerFormat.Custom;
             picker.ShowCheckBox = true;
-            picker.ValueChanged += (s, e) => { if (!setting) SetValue(picker.Checked ? (object)picker.Value.Date : null); };
+            // Mono's picker raises no event when its check box is ticked, so a click or key also counts.
+            picker.ValueChanged += (s, e) => Sync();
+            picker.MouseUp += (s, e) => Sync();
+            picker.KeyUp += (s, e) => Sync();
             Padding = new Padding(2);
             Controls.Add(picker);
             Show(null);
@@ -69,6 +72,11 @@ namespace Infragistics.Win.UltraWinSchedule
                 BackColor = appearance.BackColor.IsEmpty ? DefaultBackColor : appearance.BackColor;
                 picker.BackColor = BackColor;
             }
+        }
+
+        private void Sync()
+        {
+            if (!setting) SetValue(picker.Checked ? (object)picker.Value.Date : null);
         }
 
         private void SetValue(object value)
