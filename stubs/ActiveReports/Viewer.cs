@@ -6,19 +6,19 @@ using GrapeCity.ActiveReports.Document;
 
 namespace GrapeCity.ActiveReports.Viewer.Win
 {
-    /// <summary>Shows a report's pages on screen (stand-in).</summary>
-    public class Viewer : Panel
+    /// <summary>Shows a report's pages on screen, in a scrolling area that keeps the viewer's own size (stand-in).</summary>
+    public class Viewer : Control
     {
         private const float Dpi = 96f;
         private readonly PagePanel pagePanel = new PagePanel();
 
         public Viewer()
         {
-            AutoScroll = true;
-            BackColor = Color.Gray;
+            var scroller = new Panel { AutoScroll = true, BackColor = Color.Gray, Dock = DockStyle.Fill };
             pagePanel.BackColor = Color.White;
             pagePanel.Location = new Point(10, 10);
-            Controls.Add(pagePanel);
+            scroller.Controls.Add(pagePanel);
+            Controls.Add(scroller);
         }
 
         public int CurrentPage { get; set; }
