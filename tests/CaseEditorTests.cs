@@ -13,7 +13,7 @@ namespace Kyoutsuu.Tests
 {
     public class CaseEditorTests
     {
-        static string Saved(Houkokusyo report)
+        internal static string Saved(Houkokusyo report)
         {
             string path = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".xml");
             Assert.True(report.CreateXML(path));
