@@ -54,7 +54,7 @@ namespace Kyoutsuu.InformationModel
         /// All values are fixed here and exposed through private setters. valueList is only
         /// expected for DropDown cells and stays null otherwise.
         /// </summary>
-        public GridInformation(String columnID, String cellType, int width, String caption, CellStyle stlye, int maxLength, Boolean isHidden, Boolean isReadOnly, ValueList valueList = null)
+        public GridInformation(String columnID, String cellType, int width, String caption, CellStyle stlye, int maxLength, Boolean isHidden, Boolean isReadOnly = false, ValueList valueList = null)
         {
             this.ColumnID = columnID;
             // cellType is expected to be one of the type-name constants below, such as

@@ -17,6 +17,22 @@ namespace Kyoutsuu.ListModel
     /// </summary>
     public class HaikiKouhoIchiran : DAO.DAO
     {
+        /// <summary>
+        /// プライマリーキーのデータ型を取得します（一覧では使用しない）
+        /// </summary>
+        protected override Dictionary<string, SqlDbType> GetPrimaryKeyDataTypes()
+        {
+            throw new NotImplementedException();
+        }
+
+        /// <summary>
+        /// プライマリーキーの条件分を取得します（一覧では使用しない）
+        /// </summary>
+        protected override string GetPrimaryKeyWhere()
+        {
+            throw new NotImplementedException();
+        }
+
         /// <summary>データベースアクセス</summary>
         private DatabaseAccess dbAccess = null;
 

@@ -1,7 +1,6 @@
 using Kyoutsuu.Util;
 using Kyoutsuu.DAO;
 using Kyoutsuu.DBConnection;
-using Kyoutsuu.SystemModel;
 using Kyoutsuu.InformationModel;
 using Infragistics.Win;
 

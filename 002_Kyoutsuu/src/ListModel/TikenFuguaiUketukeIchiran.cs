@@ -14,6 +14,22 @@ namespace Kyoutsuu.ListModel
     /// </summary>
     public class TikenFuguaiUketukeIchiran : DAO.DAO
     {
+        /// <summary>
+        /// プライマリーキーのデータ型を取得します（一覧では使用しない）
+        /// </summary>
+        protected override Dictionary<string, SqlDbType> GetPrimaryKeyDataTypes()
+        {
+            throw new NotImplementedException();
+        }
+
+        /// <summary>
+        /// プライマリーキーの条件分を取得します（一覧では使用しない）
+        /// </summary>
+        protected override string GetPrimaryKeyWhere()
+        {
+            throw new NotImplementedException();
+        }
+
         // 管理ID 
         public static readonly String KanriID = HoukokusyoKobetuSyoureiDao.KanriID;
         // チェックボックスのカラム名

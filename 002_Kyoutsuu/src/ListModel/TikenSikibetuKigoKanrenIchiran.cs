@@ -14,6 +14,22 @@ namespace Kyoutsuu.ListModel
     /// </summary>
     public class TikenSikibetuKigoKanrenIchiran : DAO.DAO
     {
+        /// <summary>
+        /// プライマリーキーのデータ型を取得します（一覧では使用しない）
+        /// </summary>
+        protected override Dictionary<string, SqlDbType> GetPrimaryKeyDataTypes()
+        {
+            throw new NotImplementedException();
+        }
+
+        /// <summary>
+        /// プライマリーキーの条件分を取得します（一覧では使用しない）
+        /// </summary>
+        protected override string GetPrimaryKeyWhere()
+        {
+            throw new NotImplementedException();
+        }
+
         /// <summary>VIEW名</summary>
         private static string VIEW = "V_TikenSikibetuKigoKanrenOnlyYukou";
         /// <summary>関連ID</summary> 

@@ -15,6 +15,22 @@ namespace Kyoutsuu.ListModel
     /// </summary>
     public class UketsukeKanriboIchiran : DAO.DAO
     {
+        /// <summary>
+        /// プライマリーキーのデータ型を取得します（一覧では使用しない）
+        /// </summary>
+        protected override Dictionary<string, SqlDbType> GetPrimaryKeyDataTypes()
+        {
+            throw new NotImplementedException();
+        }
+
+        /// <summary>
+        /// プライマリーキーの条件分を取得します（一覧では使用しない）
+        /// </summary>
+        protected override string GetPrimaryKeyWhere()
+        {
+            throw new NotImplementedException();
+        }
+
         /// <summary>VIEW名</summary>
         private static string VIEW = "V_UketsukeKanriboIchiran";
         /// <summary>一連管理番号</summary>
