@@ -56,10 +56,10 @@ namespace Infragistics.Win.UltraWinSchedule
             set { SetValue(value is DateTime ? value : null); }
         }
 
+        /// <summary>The date as shown, or NullDateLabel when empty.</summary>
         public override string Text
         {
             get { return empty ? NullDateLabel : picker.Value.ToString(DateFormat); }
-            set { DateTime d; Value = DateTime.TryParse(value, out d) ? (object)d : null; }
         }
 
         /// <summary>Colours the field; the editors mark errors with BackColor.</summary>
