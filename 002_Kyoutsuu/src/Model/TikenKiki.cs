@@ -12,9 +12,6 @@ namespace Kyoutsuu.Model
     public class TikenKiki
     {
         #region メンバ
-        /// <summary>
-        /// Setters trim on assignment, so the backing fields hold either null or a trimmed string.
-        /// </summary>
         protected string _Ruibetsu;
         protected string _IppanMeisyo;
         protected string _LastUpdateUserID;
@@ -33,8 +30,6 @@ namespace Kyoutsuu.Model
         public string Ruibetsu
         {
             get { return _Ruibetsu; }
-            // Null passes through unchanged, so a missing value stays distinct from an empty one
-            // after trimming.
             set { _Ruibetsu = (value == null) ? null : value.Trim(); }
         }
         /// <summary>
@@ -69,16 +64,12 @@ namespace Kyoutsuu.Model
         /// </summary>
         public TikenKiki()
         {
-            // The default constructor fills keys and the timestamp with ConstantManager sentinel
-            // values, so an unset row can be told apart from real data.
             this.KanriID = ConstantManager.DBNULL_INT;
             this.Tuban = ConstantManager.DBNULL_INT;
             this.Ruibetsu = null;
             this.IppanMeisyo = null;
             this.ClassBunrui = ConstantManager.DBNULL_INT;
             this.LastUpdateUserID = null;
-            // LastUpdateDatetime has a private setter and is set only here or from a DataRow, so
-            // callers cannot change it directly.
             this.LastUpdateDatetime = ConstantManager.DBNULL_DATETIME;
         }
 
@@ -88,8 +79,6 @@ namespace Kyoutsuu.Model
         /// <param name="row">行</param>
         public TikenKiki(DataRow row)
         {
-            // The column names come from TikenkikiDao, so this row must come from a query on a
-            // table with those columns, such as SelectByID.
             this.KanriID = DBUtil.GetSysInt64(row[TikenkikiDao.KanriID]);
             this.Tuban = DBUtil.GetSysInt(row[TikenkikiDao.Tuban]);
             this.Ruibetsu = DBUtil.GetSysString(row[TikenkikiDao.Ruibetsu]);
@@ -110,8 +99,6 @@ namespace Kyoutsuu.Model
         /// <returns>true:成功 false:失敗</returns>
         public bool InsertToKobetsu(DatabaseAccess dbAccess)
         {
-            // Both insert entry points share one column mapping and differ only in the target
-            // table the DAO is built for.
             return Insert(new TikenKikiKobetuSyoureiDao(dbAccess));
         }
         /// <summary>
@@ -132,14 +119,10 @@ namespace Kyoutsuu.Model
         /// <returns>true:成功 false:失敗</returns>
         private bool Insert(TikenkikiDao dao)
         {
-            // Parameters must be set before dao.Insert runs, because Insert reads the values
-            // already stored on the DAO.
             SetAllValue(dao);
 
             int ret = dao.Insert();
 
-            // Exactly one affected row counts as success; zero rows, or any other count, returns
-            // false.
             if (ret != 1)
             {
                 return false;
@@ -153,8 +136,6 @@ namespace Kyoutsuu.Model
         /// <param name="dao">DAO</param>
         private void SetAllValue(TikenkikiDao dao)
         {
-            // Values go through DBUtil.GetDB* so that the sentinel values from the default
-            // constructor are stored in the form DBUtil gives them.
             dao.SetParam(TikenkikiDao.KanriID, DBUtil.GetDBInt64(this.KanriID));
             dao.SetParam(TikenkikiDao.Tuban, DBUtil.GetDBInt(this.Tuban));
             dao.SetParam(TikenkikiDao.Ruibetsu, DBUtil.GetDBString(this.Ruibetsu));
