@@ -8,7 +8,6 @@ namespace Infragistics.Win
     public class Appearance
     {
         public Color BackColor { get; set; } = Color.Empty;
-        public Color ForeColor { get; set; } = Color.Empty;
     }
 
     /// <summary>A list of code values and their display texts (stand-in).</summary>

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using GrapeCity.ActiveReports.SectionReportModel;
 using Kyoutsuu.Code;
 using Kyoutsuu.Model;
-using Kyoutsuu.Util;
 
 namespace Kyoutsuu.Report
 {

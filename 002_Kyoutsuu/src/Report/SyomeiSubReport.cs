@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using GrapeCity.ActiveReports.SectionReportModel;
 using Kyoutsuu.Model;
-using Kyoutsuu.Util;
 
 namespace Kyoutsuu.Report
 {
