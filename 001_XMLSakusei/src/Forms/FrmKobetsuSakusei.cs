@@ -199,8 +199,8 @@ namespace XMLSakusei.Forms
                         break;
                 }
                 // Change tracking is attached only after the controls are filled, so loading the
-                // report does not mark the data as changed. It is not reached when loading fails,
-                // so a form that fell back to new-report mode does not ask before closing.
+                // report does not mark the data as changed. When loading fails it is attached in
+                // the fallback below, so a form that fell back to new-report mode still asks before closing.
                 setUpdateEvent();
             }
             catch (FuguaiException fe)
@@ -231,6 +231,7 @@ namespace XMLSakusei.Forms
                 this.Text = FORM_TITLE + "新規作成";
                 this.XMLFilePath = null;
                 this.Houkokusyo = new KobetsuHoukokusyo();
+                setUpdateEvent();
 
             }
             catch (Exception ex)
@@ -243,6 +244,7 @@ namespace XMLSakusei.Forms
                 this.Text = FORM_TITLE + "新規作成";
                 this.XMLFilePath = null;
                 this.Houkokusyo = new KobetsuHoukokusyo();
+                setUpdateEvent();
             }
 
         }
