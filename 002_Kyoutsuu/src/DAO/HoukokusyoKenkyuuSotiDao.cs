@@ -627,7 +627,7 @@ namespace Kyoutsuu.DAO
         /// </summary>
         private static String SELECT_MAXHOUKOKUKAISU_CMD
             = "SELECT "
-        + string.Format("max({0}) as {0} ", HoukokuKaisu)
+        + string.Format("max(CAST({0} AS int)) as {0} ", HoukokuKaisu)
         + "FROM " + TABLE + " WHERE "
         + string.Format("{0} = @{0} ", ShikibetsuBangou)
         + "AND "
@@ -938,8 +938,8 @@ namespace Kyoutsuu.DAO
             // 識別番号をキーにする.
             SetParam(ShikibetsuBangou, shikibetsuBangou);
 
-            // HoukokuKaisu is stored as VarChar, so MAX compares the values as text: with issues
-            // "9" and "10" the result is "9", not "10".
+            // HoukokuKaisu is stored as VarChar, so the query casts it to int before MAX: with
+            // issues "9" and "10" the result is 10.
             string sql = SELECT_MAXHOUKOKUKAISU_CMD;
 
             // SQLを実行する
@@ -949,8 +949,7 @@ namespace Kyoutsuu.DAO
             // matches, the value is DBNull and what comes back depends on DBUtil.GetSysInt.
             if (dtTmp.Rows.Count == 1)
             {
-                // Converts the MAX result to int; a VarChar value that is not numeric depends on
-                // how DBUtil.GetSysInt converts it.
+                // Converts the MAX result to int.
                 return DBUtil.GetSysInt(dtTmp.Rows[0][HoukokuKaisu]);
             }
             else
@@ -1057,10 +1056,11 @@ namespace Kyoutsuu.DAO
 
             foreach (DataRow row in dtTmp.Rows)
             {
-                // Each VarChar issue is converted to int, so the list keeps the textual descending
-                // order from the query.
+                // Each VarChar issue is converted to int; the list is then sorted numerically in
+                // descending order.
                 retList.Add(DBUtil.GetSysInt(row[HoukokuKaisu]));
             }
+            retList.Sort((a, b) => b.CompareTo(a));
 
             return retList;
         }
