@@ -42,7 +42,7 @@ namespace Kyoutsuu.DAO
         public static string Taizyu = "Taizyu";
         public static string Sincho = "Sincho";
         public static string FuguaiNum = "FuguaiNum";
-        public static string FuguaiMeiForSearch = "FuguaiMeiForSearchk";
+        public static string FuguaiMeiForSearch = "FuguaiMeiForSearch";
         public static string YugaiZisyoNum = "YugaiZisyoNum";
         public static string YugaiZisyoMeiForSearch = "YugaiZisyoMeiForSearch";
         public static string HatsugenZyokyoKeika = "HatsugenZyokyoKeika";
