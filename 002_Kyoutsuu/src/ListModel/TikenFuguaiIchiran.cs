@@ -1006,7 +1006,7 @@ namespace Kyoutsuu.ListModel
             {
                 sb4.AppendFormat("{0}=@{1}", HoukokusyoSyubetsu, HoukokusyoSyubetsuKobetsuKey);
                 SetParam(dTypes, HoukokusyoSyubetsuKobetsuKey, HoukokusyoSyubetsuCode_Kobetsu, SqlDbType.Int);
-                if (!Hasseibasyo_All)
+                if (!Hasseibasyo_All && (Hasseibasyo_Kokunai || Hasseibasyo_Gaikoku))
                 {
                     AppendAndOr(sb4, AndOr.And);
                     sb4.AppendFormat("{0}=@{1}", Hasseibasyo, Hasseibasyo);
@@ -1022,7 +1022,7 @@ namespace Kyoutsuu.ListModel
                 }
                 // Choosing "malfunction" or "adverse event" also returns reports coded as both.
                 // The Both option matches only the combined code.
-                if (!KobetuHoukokuBetsu_All)
+                if (!KobetuHoukokuBetsu_All && (KobetuHoukokuBetsu_Fuguai || KobetuHoukokuBetsu_YugaiZisyo || KobetuHoukokuBetsu_Both))
                 {
                     AppendAndOr(sb4, AndOr.And);
                     if (KobetuHoukokuBetsu_Fuguai)
@@ -1056,7 +1056,7 @@ namespace Kyoutsuu.ListModel
             {
                 sb5.AppendFormat("{0}=@{1}", HoukokusyoSyubetsu, HoukokusyoSyubetsuKenkyuKey);
                 SetParam(dTypes, HoukokusyoSyubetsuKenkyuKey, HoukokusyoSyubetsuCode_Kenkyu, SqlDbType.Int);
-                if (!KenkyuHoukokuBetsu_All)
+                if (!KenkyuHoukokuBetsu_All && (KenkyuHoukokuBetsu_Kenkyu || KenkyuHoukokuBetsu_Soti))
                 {
                     AppendAndOr(sb5, AndOr.And);
                     sb5.AppendFormat("{0}=@{1}", HoukokuBetsu, KenkyuHoukokuBetsuKey);
