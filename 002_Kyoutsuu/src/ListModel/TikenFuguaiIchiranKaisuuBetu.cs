@@ -1617,7 +1617,7 @@ namespace Kyoutsuu.ListModel
                 SetParam( dTypes, HoukokusyoSyubetsuKobetsuKey, HoukokusyoSyubetsuCode_Kobetsu, SqlDbType.Int );
 
                 // 発生場所
-                if ( !Hasseibasyo_All )
+                if ( !Hasseibasyo_All && ( Hasseibasyo_Kokunai || Hasseibasyo_Gaikoku ) )
                 {
                     AppendAndOr( sb6, AndOr.And );
                     sb6.AppendFormat( "{0}=@{1}", Hasseibasyo, Hasseibasyo );
@@ -1635,7 +1635,7 @@ namespace Kyoutsuu.ListModel
                     }
                 }
                 // (報告の別)
-                if ( !KobetuHoukokuBetsu_All )
+                if ( !KobetuHoukokuBetsu_All && ( KobetuHoukokuBetsu_Fuguai || KobetuHoukokuBetsu_YugaiZisyo || KobetuHoukokuBetsu_Both ) )
                 {
                     AppendAndOr( sb6, AndOr.And );
                     // The two key names are reused between the branches. This works because at
@@ -1670,7 +1670,7 @@ namespace Kyoutsuu.ListModel
                 SetParam( dTypes, HoukokusyoSyubetsuKenkyuKey, HoukokusyoSyubetsuCode_Kenkyu, SqlDbType.Int );
 
                 // (報告の別)
-                if ( !KenkyuHoukokuBetsu_All )
+                if ( !KenkyuHoukokuBetsu_All && ( KenkyuHoukokuBetsu_Kenkyu || KenkyuHoukokuBetsu_Soti ) )
                 {
                     AppendAndOr( sb7, AndOr.And );
                     sb7.AppendFormat( "{0}=@{1}", HoukokuBetsu, KenkyuHoukokuBetsuKey );
