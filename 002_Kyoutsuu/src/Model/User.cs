@@ -207,7 +207,7 @@ namespace Kyoutsuu.Model
                     {
                         // 更新結果が1なら正常終了
                         dba.Commit();
-                        this.Password = newPassword;
+                        this.Password = this.Encrypt(newPassword);
                     }
                     else
                     {
