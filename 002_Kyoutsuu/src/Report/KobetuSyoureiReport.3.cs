@@ -247,6 +247,10 @@ namespace Kyoutsuu.Report
             // by label46's height.
             txtHatsugenZyokyoKeika.Location = new PointF(txtHatsugenZyokyoKeika.Location.X, y + label46.Height);
 
+            // *** 試験行（０）
+            y = txtHatsugenZyokyoKeika.Location.Y + txtHatsugenZyokyoKeika.Height;
+            label48.Location = new PointF(label48.Location.X, y);
+
             // *** 試験行（１）
             y = label48.Location.Y + label48.Height;
             label49.Location = new PointF(label49.Location.X, y);
