@@ -387,9 +387,9 @@ namespace Kyoutsuu.UserControls
 						if (columnVisiblePosition != 1)
 							sw.Write(',');
 
-						// Throws if a cell value is null; the cell hook runs before quoting, so it
+						// A null cell value is written as empty text; the cell hook runs before quoting, so it
 						// supplies raw text.
-						var field = cell.Value.ToString();
+						var field = cell.Value == null ? string.Empty : cell.Value.ToString();
 
 						//デリゲートにイベントを登録していた場合はイベントが実行される
 						if (CSVCellExported != null)
