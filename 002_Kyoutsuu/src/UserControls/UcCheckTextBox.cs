@@ -56,9 +56,9 @@ namespace Kyoutsuu.UserControls
 		/// <param name="e">イベントの取得クラス</param>
 		private void checkBox_Click(object sender, EventArgs e)
 		{
-			// Throws NullReferenceException if nobody has subscribed to CheckedChanged. The event
+			// Raised only when something has subscribed to CheckedChanged. The event
 			// fires on click, not on programmatic changes to CheckedState.
-			CheckedChanged(this,e);
+			if (CheckedChanged != null) CheckedChanged(this,e);
 		}
 
 		/// <summary>
@@ -73,8 +73,8 @@ namespace Kyoutsuu.UserControls
 		/// <param name="e">イベントの取得クラス</param>
 		private void dataChangedEvent(object sender, EventArgs e)
 		{
-			// Same as above when ValueChanged has no subscriber.
-			ValueChanged(this, e);
+			// Raised only when something has subscribed to ValueChanged.
+			if (ValueChanged != null) ValueChanged(this, e);
 		}
 
 		/// <summary>
