@@ -191,7 +191,7 @@ namespace Kyoutsuu.UserControls {
         /// <param name="color">設定色</param>
         public void SetBackColorHasseiBi(Color color) {
             this.uclHasseiBi.Appearance = new Infragistics.Win.Appearance() {
-                BackColor = ConstantManager.BACK_COLOR_DIFF
+                BackColor = color
             };
         }
 
