@@ -431,6 +431,9 @@ namespace Kyoutsuu.UserControls
 
             //担当分野2
             kikouNyuryoku.TantoBunya2 = this.TantoBunya2;
+
+            //照会回答内容FAX
+            kikouNyuryoku.SyoukaiNaiyouFaxList = this.GetSyoukaiNaiyouFaxList();
         }
 
         #region 照会FAXリスト制御
