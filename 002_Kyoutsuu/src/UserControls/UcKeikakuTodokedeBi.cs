@@ -95,7 +95,7 @@ namespace Kyoutsuu.UserControls
 
         public void SetBackColor(Color color)
         {
-            uclKeikakuTodokedeBi.Appearance = new Infragistics.Win.Appearance() { BackColor = Util.ConstantManager.BACK_COLOR_DIFF };
+            uclKeikakuTodokedeBi.Appearance = new Infragistics.Win.Appearance() { BackColor = color };
         }
 
         public void SetCheckBoxColor(Color color)
