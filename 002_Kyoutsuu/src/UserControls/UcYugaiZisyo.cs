@@ -65,7 +65,10 @@ namespace Kyoutsuu.UserControls
             // This is raised for every wired change, including changes made through the YugaiZisyo
             // setter and the clear button once the control has loaded, so the host cannot tell
             // user edits from programmatic ones.
-            this.ValueChanged(this, e);
+            if (this.ValueChanged != null)
+            {
+                this.ValueChanged(this, e);
+            }
         }
 
         /// <summary>
