@@ -1109,7 +1109,7 @@ namespace Kyoutsuu.UserControls
         }
         private void btnDeleteHoukokusya_Click(object sender, EventArgs e)
         {
-            if (!UserControlCommonMethod.DeleteHoukokusya(this.flpHoukokusyaZyoho))
+            if (UserControlCommonMethod.DeleteHoukokusya(this.flpHoukokusyaZyoho))
             {
                 if (this.ValueChangedEventEnable)
                 {
