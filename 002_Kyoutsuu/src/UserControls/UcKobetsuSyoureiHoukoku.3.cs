@@ -202,7 +202,10 @@ namespace Kyoutsuu.UserControls
                                 flpFuguai.Controls.SetChildIndex(item, index - 1);
 
                                 // タブインデックスも移動
-                                item.TabIndex--;
+                                for (int i = 0; i < flpFuguai.Controls.Count; i++)
+                                {
+                                    flpFuguai.Controls[i].TabIndex = i;
+                                }
                             }
                             else
                             {
@@ -232,7 +235,10 @@ namespace Kyoutsuu.UserControls
                                 flpYugaiZisyo.Controls.SetChildIndex(item, index - 1);
 
                                 // タブインデックスも移動
-                                item.TabIndex--;
+                                for (int i = 0; i < flpYugaiZisyo.Controls.Count; i++)
+                                {
+                                    flpYugaiZisyo.Controls[i].TabIndex = i;
+                                }
                             }
                             else
                             {
