@@ -236,6 +236,9 @@ namespace XMLSakusei.Forms
 
                 //  報告書インスタンスを生成
                 Houkokusyo = new KenkyuuSotiHoukokusyo();
+
+                //  データ変更イベントをセット
+                setUpdateEvent();
             }
             catch (Exception ex)
             {
@@ -254,6 +257,9 @@ namespace XMLSakusei.Forms
 
                 //  報告書インスタンスを生成
                 Houkokusyo = new KenkyuuSotiHoukokusyo();
+
+                //  データ変更イベントをセット
+                setUpdateEvent();
             }
 
         }
