@@ -82,14 +82,33 @@ namespace Kyoutsuu.Tests
             add.PerformClick();
             choice.SelectedValue = ConstantManager.YUGAIZISYO_KEY;
             add.PerformClick();
+            add.PerformClick();
             Assert.Equal(2, fuguai.Controls.Count);
-            Assert.Equal(2, yugai.Controls.Count);
+            Assert.Equal(3, yugai.Controls.Count);
+
+            Control moved = yugai.Controls[2];
+            Ui.Find<CheckBox>(moved, "checkBox").Checked = true;
+            Ui.Find<Button>(editor, "btnUpwardHikensyaZyokyo").PerformClick();
+            Assert.Same(moved, yugai.Controls[1]);
+            Assert.Equal(new[] { 0, 1, 2 }, yugai.Controls.Cast<Control>().Select(c => c.TabIndex));
 
             Ui.Find<CheckBox>(fuguai.Controls[1], "checkBox").Checked = true;
-            Ui.Find<CheckBox>(yugai.Controls[1], "checkBox").Checked = true;
             Ui.Answering(DialogResult.Yes, () => Ui.Find<Button>(editor, "btnDeleteHikensyaZyokyo").PerformClick());
             Assert.Equal(1, fuguai.Controls.Count);
-            Assert.Equal(1, yugai.Controls.Count);
+            Assert.Equal(2, yugai.Controls.Count);
+            Ui.Answering(DialogResult.Yes, () => form.Close());
+        }
+
+        [Fact]
+        public void FileOfTheOtherType_GivesANewReport_WhoseEditsAreAskedForOnClosing()
+        {
+            FrmKobetsuSakusei form = null;
+            Assert.Single(Ui.Answering(DialogResult.OK, () => form = Open(new FrmKobetsuSakusei(Saved(Reports.KenkyuuSoti()), false))));
+            Assert.EndsWith("新規作成", form.Text);
+
+            Ui.Find<Control>(form, "txtHoukokuKaisu").Text = "1";
+            Assert.Single(Ui.Answering(DialogResult.No, () => form.Close()));
+            Assert.False(form.IsDisposed);
             Ui.Answering(DialogResult.Yes, () => form.Close());
         }
 

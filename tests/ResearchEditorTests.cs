@@ -47,5 +47,24 @@ namespace Kyoutsuu.Tests
             Assert.Empty(XmlRoundTripTests.Differences(saved, reopened));
             form.Close();
         }
+
+        [Fact]
+        public void DeletedReporter_And_FileOfTheOtherType_AreAskedForOnClosing()
+        {
+            KenkyuuSotiHoukokusyo saved = Reports.KenkyuuSoti();
+            saved.HoukokusyaList.Add(new Houkokusya { Tuban = 2, Houkokusya_Zyusyo = "大阪府大阪市1-1", Houkokusya_Houjinmei = "治験機器株式会社", Houkokusya_Shimei = "佐藤花子" });
+            var form = Open(CaseEditorTests.Saved(saved), false);
+            var reporters = Ui.Find<FlowLayoutPanel>(form, "flpHoukokusyaZyoho");
+            Ui.Find<CheckBox>(reporters.Controls[1], "checkBox").Checked = true;
+            Ui.Answering(DialogResult.Yes, () => Ui.Find<Button>(form, "btnDeleteHoukokusya").PerformClick());
+            Assert.Equal(1, reporters.Controls.Count);
+            Assert.Single(Ui.Answering(DialogResult.Yes, () => form.Close()));
+
+            FrmKenkyuuSakusei other = null;
+            Assert.Single(Ui.Answering(DialogResult.OK, () => other = Open(CaseEditorTests.Saved(Reports.Kobetsu()), false)));
+            Assert.EndsWith("新規作成", other.Text);
+            Ui.Find<Control>(other, "txtHoukokuKaisu").Text = "1";
+            Assert.Single(Ui.Answering(DialogResult.Yes, () => other.Close()));
+        }
     }
 }
