@@ -193,7 +193,7 @@ namespace XMLSakusei.Forms
                         throw new FuguaiException(FuguaiMessage.E_XML_NOT_CORRECT, FuguaiException.FuguaiExceptionType.XML_NOT_CORRECT_TYPE);
                     }
 
-                    //  保存済みXMLの不備チェック（第３回対応）
+                    //  保存済みXMLの不備チェック
                     ValidateResultInLoading = Houkokusyo.ValidateData(false, false, false);
 
                     //  画面にセット
