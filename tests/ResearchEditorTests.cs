@@ -49,11 +49,17 @@ namespace Kyoutsuu.Tests
         }
 
         [Fact]
-        public void DeletedReporter_And_FileOfTheOtherType_AreAskedForOnClosing()
+        public void DeviceDeleteAnsweredNo_IsNoChange_DeletedReporter_And_FileOfTheOtherType_AreAskedForOnClosing()
         {
             KenkyuuSotiHoukokusyo saved = Reports.KenkyuuSoti();
             saved.HoukokusyaList.Add(new Houkokusya { Tuban = 2, Houkokusya_Zyusyo = "大阪府大阪市1-1", Houkokusya_Houjinmei = "治験機器株式会社", Houkokusya_Shimei = "佐藤花子" });
+            saved.TikenKikiList.Add(new TikenKiki { Tuban = 2, Ruibetsu = "機械器具", IppanMeisyo = "一般名称２", ClassBunrui = 1 });
             var form = Open(CaseEditorTests.Saved(saved), false);
+            var devices = Ui.Find<FlowLayoutPanel>(form, "flpRuibetsu");
+            ((UcCheckTextBox)devices.Controls[1]).CheckedState = true;
+            Ui.Answering(DialogResult.No, () => Ui.Find<Button>(form, "btnDeleteKakuKikiZyoho").PerformClick());
+            Assert.Equal(2, devices.Controls.Count);
+            Assert.False((bool)typeof(FrmKenkyuuSakusei).GetField("IsDataChanged", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form));
             var reporters = Ui.Find<FlowLayoutPanel>(form, "flpHoukokusyaZyoho");
             Ui.Find<CheckBox>(reporters.Controls[1], "checkBox").Checked = true;
             Ui.Answering(DialogResult.Yes, () => Ui.Find<Button>(form, "btnDeleteHoukokusya").PerformClick());

@@ -180,9 +180,9 @@ namespace Kyoutsuu.UserControls
                 {
                     this.btnDeleteKakuKikiZyoho.Enabled = false;
                 }
-            }
 
-            ValueChanged(this, e);
+                ValueChanged(this, e);
+            }
         }
 
         /// <summary>

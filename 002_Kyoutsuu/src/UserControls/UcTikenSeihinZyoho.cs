@@ -208,10 +208,10 @@ namespace Kyoutsuu.UserControls
                     {
                         this.btnDeleteKakuSeihinZyoho.Enabled = false;
                     }
-                }
 
-                //親のData変更イベントを発生させる
-                ValueChanged(this, e);
+                    //親のData変更イベントを発生させる
+                    ValueChanged(this, e);
+                }
             }
         }
 
