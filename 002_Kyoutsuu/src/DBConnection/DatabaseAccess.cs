@@ -85,6 +85,7 @@ namespace Kyoutsuu.DBConnection
                         if (tran != null)
                         {
                             tran.Rollback();
+                            transactionStatus = 3;    //0:DB未接続、1:トランザクション中、2:Commit済み、3:ロールバック済み
                         }
                     }
                     con.Close();
@@ -96,9 +97,9 @@ namespace Kyoutsuu.DBConnection
             {
             }
 
-            // Closing while the status is still 1 throws even after the rollback, which reports
-            // that Commit or Rollback was never called. Because Dispose calls this, leaving a
-            // using block with an open transaction throws.
+            // The status is still 1 only when the rollback above failed. Leaving a using block
+            // with an open transaction otherwise rolls it back quietly, so an exception that
+            // left the block reaches the caller unchanged.
             if (transactionStatus == 1)
             {
                 throw new FuguaiException(FuguaiMessage.E_DB_TRAN_ERROR, FuguaiException.FuguaiExceptionType.DB_ERROR);
